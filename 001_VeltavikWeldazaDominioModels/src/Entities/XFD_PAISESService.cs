@@ -1,0 +1,8 @@
+using Veltavik.Weldaza.Dominio.Models.Entities;
+
+namespace Veltavik.Weldaza.Dominio.Models.Entities
+{
+    public partial class XFD_PAISESService : BaseService
+    {
+    }
+}
