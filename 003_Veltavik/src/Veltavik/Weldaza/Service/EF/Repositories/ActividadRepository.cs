@@ -10,7 +10,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
     using System.Collections.Generic;
     using System.Data.Entity;
     using System.Linq;
-    using System.Linq.Dynamic;
+    using System.Linq.Dynamic.Core;
     using System.Threading.Tasks;
     using TrackableEntities.Patterns.EF6;
 

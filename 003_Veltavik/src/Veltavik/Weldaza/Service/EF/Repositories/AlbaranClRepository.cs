@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using Veltavik.Weldaza.Dominio.Models;
 using Veltavik.Weldaza.Dominio.Models.Entities;
 using Veltavik.Weldaza.Service.EF.Contexts;
-using Veltavik.Weldaza.Service.EF.Extensions;
 using Veltavik.Weldaza.Service.Persistence.Repositories;
 using TrackableEntities;
 using TrackableEntities.EF;

@@ -4,7 +4,7 @@ using Veltavik.Weldaza.Service.EF.Contexts;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Linq.Expressions;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
@@ -17,7 +17,6 @@ using Veltavik.Weldaza.Dominio.Filtros;
 using Veltavik.Weldaza.Dominio.Vistas;
 using Veltavik.Weldaza.Dominio.Vistas.Dtos;
 using Veltavik.Weldaza.Dominio.Especificaciones.Clientes;
-using Veltavik.Weldaza.Service.EF.TwoDbContext;
 
 namespace Veltavik.Weldaza.Service.EF.Repositories
 {

@@ -3,7 +3,7 @@
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Threading.Tasks;
 using Veltavik.Weldaza.Dominio.Filtros;
 using Veltavik.Weldaza.Dominio.Models.Entities;

@@ -9,7 +9,7 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 
 namespace Veltavik.Weldaza.Service.EF.Repositories
 {

@@ -10,7 +10,7 @@ using VeltaVik.Weldaza.Dominio.Especificaciones;
 using System;
 using System.Linq;
 using System.Linq.Expressions;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 
 namespace Veltavik.Weldaza.Service.EF.Repositories
 {

@@ -7,9 +7,7 @@ using Veltavik.Weldaza.Dominio.Models;
 using Veltavik.Weldaza.Service.Persistence.Repositories;
 using Veltavik.Weldaza.Service.EF.Contexts;
 using Veltavik.Weldaza.Dominio.Models.Entities;
-using Veltavik.Weldaza.Dominio.Models.Entities.GestionPlanta;
-using Veltavik.Weldaza.Dominio.Models.Entities.LorratixPOS;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using TrackableEntities.Patterns.EF6;
 
 

@@ -6,7 +6,7 @@ using System.Linq.Expressions;
 using Veltavik.Weldaza.Dominio.Models;
 using Veltavik.Weldaza.Service.EF.Contexts;
 using Veltavik.Weldaza.Service.Persistence.Repositories;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using TrackableEntities;
 using TrackableEntities.EF6;
 using TrackableEntities.Patterns.EF6;

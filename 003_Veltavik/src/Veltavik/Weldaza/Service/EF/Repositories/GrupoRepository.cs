@@ -9,7 +9,7 @@ using Veltavik.Weldaza.Dominio.Vistas;
 using System.Linq;
 using System.Collections.Generic;
 using Veltavik.Weldaza.Dominio.Vistas.Dtos;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 
 namespace Veltavik.Weldaza.Service.EF.Repositories
 {

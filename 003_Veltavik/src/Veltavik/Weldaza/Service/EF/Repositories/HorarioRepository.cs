@@ -5,11 +5,10 @@ using Veltavik.Weldaza.Dominio.Models;
 using Veltavik.Weldaza.Service.EF.Contexts;
 using Veltavik.Weldaza.Service.Persistence.Repositories;
 using TrackableEntities.Patterns.EF6;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using Veltavik.Weldaza.Dominio.Filtros;
 using Veltavik.Weldaza.Dominio.Vistas;
 using Veltavik.Weldaza.Dominio.Vistas.Dtos;
-using Veltavik.Weldaza.Service.Persistence.Dtos.Consultas;
 using System;
 using System.Globalization;
 

@@ -3,7 +3,6 @@ using Veltavik.Weldaza.Service.EF.Contexts;
 using System.Threading.Tasks;
 using TrackableEntities.Patterns.EF6;
 using Veltavik.Weldaza.Dominio.Models.Entities;
-using Veltavik.Weldaza.Service.Persistence.Dtos.Consultas;
 using System.Data.Entity;
 using System.Collections.Generic;
 using System.Linq;

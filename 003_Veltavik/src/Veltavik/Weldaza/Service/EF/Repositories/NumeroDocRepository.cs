@@ -1,8 +1,6 @@
-using Veltavik.Weldaza.Dominio.Exepciones;
 using Veltavik.Weldaza.Dominio.Filtros;
 using Veltavik.Weldaza.Dominio.Vistas;
 using Veltavik.Weldaza.Service.EF.Contexts;
-using Veltavik.Weldaza.Service.Logica;
 using Veltavik.Weldaza.Service.Persistence.Repositories;
 using System;
 using System.Collections.Generic;
@@ -11,11 +9,10 @@ using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Data.Common;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using Veltavik.Weldaza.Dominio.Models.Entities;
 using Veltavik.Weldaza.Dominio.Models;
 using Veltavik.Weldaza.Dominio.Servicios;
-using Veltavik.Weldaza.Service.Security;
 using FirebirdSql.Data.FirebirdClient;
 
 namespace Veltavik.Weldaza.Service.EF.Repositories

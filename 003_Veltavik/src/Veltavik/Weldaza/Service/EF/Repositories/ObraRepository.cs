@@ -8,7 +8,7 @@ using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
 using TrackableEntities.Patterns.EF6;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 
 namespace Veltavik.Weldaza.Service.EF.Repositories
 {

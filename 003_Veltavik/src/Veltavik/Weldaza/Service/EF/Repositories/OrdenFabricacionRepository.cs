@@ -1,13 +1,10 @@
-using Veltavik.Weldaza.Dominio.Exepciones;
 using Veltavik.Weldaza.Dominio.Filtros;
 using Veltavik.Weldaza.Dominio.Vistas;
 using Veltavik.Weldaza.Service.EF.Contexts;
-using Veltavik.Weldaza.Service.Logica;
 using Veltavik.Weldaza.Service.Persistence.Repositories;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
-using Veltavik.Weldaza.Service.Security;
 using Veltavik.Weldaza.Dominio.Models.Entities;
 using System.Data.Entity;
 

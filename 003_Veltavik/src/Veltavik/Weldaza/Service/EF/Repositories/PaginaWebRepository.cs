@@ -1,9 +1,7 @@
-using Veltavik.Weldaza.Dominio.Exepciones;
 using Veltavik.Weldaza.Dominio.Models.Entities;
 using Veltavik.Weldaza.Dominio.Servicios;
 using Veltavik.Weldaza.Service.EF.Contexts;
 using Veltavik.Weldaza.Service.Persistence.Repositories;
-using Veltavik.Weldaza.Service.Security;
 using System;
 using System.Data.Entity;
 using System.Data.OleDb;

@@ -1,9 +1,7 @@
-using Veltavik.Weldaza.Dominio.Exepciones;
 using Veltavik.Weldaza.Dominio.Filtros;
 using Veltavik.Weldaza.Dominio.Vistas;
 using Veltavik.Weldaza.Dominio.Vistas.Dtos;
 using Veltavik.Weldaza.Service.EF.Contexts;
-using Veltavik.Weldaza.Service.Logica;
 using Veltavik.Weldaza.Service.Persistence.Repositories;
 using System;
 using System.Collections.Generic;
@@ -12,10 +10,9 @@ using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Data.Common;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using Veltavik.Weldaza.Dominio.Models.Entities;
 using Veltavik.Weldaza.Dominio.Models;
-using Veltavik.Weldaza.Service.Security;
 
 namespace Veltavik.Weldaza.Service.EF.Repositories
 {

@@ -1,11 +1,8 @@
-using Veltavik.Weldaza.Dominio.Exepciones;
 using Veltavik.Weldaza.Dominio.Filtros;
 using Veltavik.Weldaza.Dominio.Models;
 using Veltavik.Weldaza.Dominio.Vistas;
 using Veltavik.Weldaza.Service.EF.Contexts;
-using Veltavik.Weldaza.Service.Logica;
 using Veltavik.Weldaza.Service.Persistence.Repositories;
-using Veltavik.Weldaza.Service.Security;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;

@@ -6,7 +6,7 @@ using Veltavik.Weldaza.Service.EF.Contexts;
 using Veltavik.Weldaza.Service.Persistence.Repositories;
 using TrackableEntities.Patterns.EF6;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 
 namespace Veltavik.Weldaza.Service.EF.Repositories
 {

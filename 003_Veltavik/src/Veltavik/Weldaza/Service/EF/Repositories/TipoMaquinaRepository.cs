@@ -5,7 +5,7 @@ using Veltavik.Weldaza.Service.Persistence.Repositories;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Threading.Tasks;
 using TrackableEntities.Patterns.EF6;
 

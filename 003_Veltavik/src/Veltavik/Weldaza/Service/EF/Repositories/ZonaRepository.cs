@@ -9,7 +9,7 @@ using Veltavik.Weldaza.Dominio.Filtros;
 using Veltavik.Weldaza.Dominio.Models;
 using System.Dynamic;
 using Veltavik.Weldaza.Dominio.Vistas;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Data.Entity;
 using Veltavik.Weldaza.Dominio.Vistas.Dtos;
 

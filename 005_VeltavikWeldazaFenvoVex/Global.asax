@@ -1,0 +1,1 @@
+<%@ Application Inherits="Veltavik.Weldaza.FenvoVex.Global" Language="C#" %>
