@@ -2,7 +2,6 @@ namespace Veltavik.Weldaza.Dominio.Models
 {
 	using System;
 	using TrackableEntities.Client;
-	using Veltavik.Weldaza.Dominio.Metadata;
 	using System.ComponentModel.DataAnnotations;
 	using TrackableEntities.Common;
 	

@@ -21,7 +21,15 @@ namespace Veltavik.Weldaza.Dominio.Models
         TpaPrecioTalla,
         TpaTarifa,
         TpaOferta,
-        TpaManual
+        TpaManual,
+        // Names used by 002/003; stored in LPRESUPUESTO.LPE_PRECIOAPLICADO, so each alias keeps
+        // the value of the member it stands for. SinPrecio is new and goes last.
+        SinPrecio,
+        P1 = TpaPvp1,
+        P2 = TpaPvp2,
+        P3 = TpaPvp3,
+        Tarifa = TpaTarifa,
+        Oferta = TpaOferta
     }
 
     public enum TipoSemaforoMargen
@@ -30,7 +38,13 @@ namespace Veltavik.Weldaza.Dominio.Models
         TsmRojo,
         TsmAmarillo,
         TsmVerde,
-        TsmAzul
+        TsmAzul,
+        // Names used by 002 DocumentoService (the value is returned to the client). VerdeClaro is
+        // new and goes last.
+        VerdeClaro,
+        Rojo = TsmRojo,
+        Ambar = TsmAmarillo,
+        Verde = TsmVerde
     }
 
     /// <summary>
@@ -76,7 +90,34 @@ namespace Veltavik.Weldaza.Dominio.Models
         TtcReparacion,
         TtcReserva,
         TtcEmpleado,
-        TtcTraspaso
+        TtcTraspaso,
+        // Names used by 002 ControlActualizacionesService (stored in
+        // CONTROLACTUALIZACIONES.CAC_TIPOTABLA); each takes the value of the member for the same
+        // table.
+        ACabeceraAlbaran = TtcAlbaranCl,
+        ACabeceraAlbaranCompra = TtcAlbaranPr,
+        AFichaArticulo = TtcArticulo,
+        AFichaCliente = TtcCliente,
+        ACobro = TtcCobro,
+        ACabeceraFactura = TtcFacturaCl,
+        ACabeceraFacturaCompra = TtcFacturaPr,
+        AComponentesKit = TtcIntervencion,
+        ALineaAlbaran = TtcLAlbaranCl,
+        ALineaAlbaranCompra = TtcLAlbaranPr,
+        ALineaMaterialesObtenidos = TtcLMateriaObtenida,
+        ALineaMaterialesPrima = TtcLMateriaPrima,
+        ALineaPedidoCompra = TtcLPedidoPr,
+        ALineaPieza = TtcLPiezas,
+        ALineaPresupuesto = TtcLPresupuesto,
+        ALineaReserva = TtcLReserva,
+        ACabeceraOrdenFabricacion = TtcOrdenFabricacion,
+        ACabeceraPedidoCompra = TtcPedidoPr,
+        ACabeceraPresupuesto = TtcPresupuesto,
+        ARemesa = TtcRemesa,
+        AReferenciaKit = TtcReparacion,
+        ACabeceraReserva = TtcReserva,
+        AFichaEmpleado = TtcEmpleado,
+        ATraspaso = TtcTraspaso
     }
 
     /// <summary>
@@ -102,13 +143,24 @@ namespace Veltavik.Weldaza.Dominio.Models
         tndAsientoManual,
         tndOrdenFabricacion,
         tndNotaTransporte,
-        tndCliente
+        tndCliente,
+        // Names used by 003 (passed as @TIPODOC to P_OBTENER_NUMERODOC / P_NUMERODOC_IU); each
+        // keeps the database value of the member it stands for.
+        AlbaranCliente = tndAlbaranCl,
+        Presupuesto = tndPresupuesto,
+        Intervencion = tndIntervencion,
+        Reparaciones = tndReparacion,
+        ALBARAN_SALIDA_TRASPASO = tndTraspaso,
+        ClienteCuentaNumero = tndCliente
     }
 
     public enum TipoRiesgoCliente
     {
         TrcRiesgoTotal,
-        TrcRiesgoHastaHoy
+        TrcRiesgoHastaHoy,
+        // Names used by 002 ClienteService (value read from PARAMETROS.PAR_CAMPO210).
+        Remesados_Pendientes = TrcRiesgoTotal,
+        Vencimientos = TrcRiesgoHastaHoy
     }
 
     public enum TipoSituacionProfesional
@@ -124,7 +176,15 @@ namespace Veltavik.Weldaza.Dominio.Models
     {
         TmeDisponible,
         TmeReservado,
-        TmePedido
+        TmePedido,
+        // Names used by 002: each names the counter it moves (a sale and a transfer move the
+        // available stock, the positive adjustment gives back reserved stock).
+        Disponible = TmeDisponible,
+        Reservado = TmeReservado,
+        Pedido = TmePedido,
+        VENTA = TmeDisponible,
+        Regularizacion = TmeDisponible,
+        AJUSTE_POSITIVO = TmeReservado
     }
 
     public enum TipoTipoHueco
@@ -133,7 +193,11 @@ namespace Veltavik.Weldaza.Dominio.Models
         TthPicking,
         TthRecepcion,
         TthManipulacion,
-        TthFabricacion
+        TthFabricacion,
+        // Names used by 002 (the value is the TIPOHUECO.THU_TIPO looked up).
+        Entrada = TthRecepcion,
+        Fabricación = TthFabricacion,
+        ManipulaciónFabricación = TthManipulacion
     }
 
     /// <summary>
@@ -155,6 +219,18 @@ namespace Veltavik.Weldaza.Dominio.Models
         ThmUbicarTraspaso,
         ThmUbicarMateriaPrima,
         ThmUbicarMateriaObtenida,
-        ThmSinAccion
+        ThmSinAccion,
+        // Names used by 002 (stored in HUECO_MOVIMIENTOS.HMO_TIPO). Movements that match an
+        // existing member keep its value; the three with no counterpart are new and go last.
+        MoverPedidoCliente,
+        MoverDevolucion,
+        Reubicar,
+        MoverAlmacen = ThmMover,
+        albaran = ThmSalida,
+        traspaso = ThmTraspaso,
+        MoverFabricacion = ThmMateriaPrima,
+        MoverReservaCliente = ThmReserva,
+        ReservarStock = ThmReserva,
+        reservaPedidoCliente = ThmReserva
     }
 }

@@ -8,7 +8,6 @@ using Veltavik.Weldaza.Service.EF.Repositories;
 using Veltavik.Weldaza.Service.Persistence.UnitsOfWork;
 using Veltavik.Weldaza.Service.EF.UnitsOfWork;
 using Veltavik.Weldaza.Service.EF.Contexts;
-using Veltavik.Weldaza.Service.Persistence.Services;
 
 namespace Veltavik.Weldaza.FenvoVex
 {

@@ -1,6 +1,5 @@
 using System;
 using TrackableEntities.Client;
-using Veltavik.Weldaza.Dominio.Utilidades;
 
 namespace Veltavik.Weldaza.Dominio.Models.Entities
 {

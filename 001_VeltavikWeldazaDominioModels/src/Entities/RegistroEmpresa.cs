@@ -9,10 +9,26 @@ namespace Veltavik.Weldaza.Dominio.Models.Entities
         private const string PrefijoClave = "VIGENERE_KEY_PREFIX";
 
         private readonly TABLA _tabla;
+        private string _formatoFecha;
 
         public RegistroEmpresa(TABLA tabla)
         {
             _tabla = tabla;
+        }
+
+        /// <summary>
+        /// Date format of the company (for example "dd/mm/yyyy") used when views write dates out.
+        /// It is not part of the registration record; empty means the current culture's format.
+        /// </summary>
+        public string FormatoFecha
+        {
+            get { return _formatoFecha; }
+            set
+            {
+                if (Equals(value, _formatoFecha)) return;
+                _formatoFecha = value;
+                NotifyPropertyChanged("FormatoFecha");
+            }
         }
 
         private static string Descifrar(string valor, string campo)

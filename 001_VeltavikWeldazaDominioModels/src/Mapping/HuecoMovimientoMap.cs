@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations.Schema;
-using Veltavik.Weldaza.Dominio.Util;
 using TrackableEntities;
 
 namespace Veltavik.Weldaza.Dominio.Models.Mapping

@@ -50,15 +50,15 @@ namespace Veltavik.Weldaza.Dominio.Models.Mapping
                     .Result(c => c.Id, "OID")));
 
             this.Property(t => t.Id).HasColumnName("LID_ID");
-            this.Property(t => t.Id).HasColumnName("LID_TIPODOC");
-            this.Property(t => t.Id).HasColumnName("LID_CANTIDAD");
-            this.Property(t => t.Id).HasColumnName("LID_ALTO");
-            this.Property(t => t.Id).HasColumnName("LID_ANCHO");
-            this.Property(t => t.Id).HasColumnName("LID_GROSOR");
-            this.Property(t => t.Id).HasColumnName("LID_TABIQUE");
-            this.Property(t => t.Id).HasColumnName("LID_MANO");
-            this.Property(t => t.Id).HasColumnName("LID_HERRAJE");
-            this.Property(t => t.Id).HasColumnName("LID_OBSERVACIONES");
+            this.Property(t => t.TipoDoc).HasColumnName("LID_TIPODOC");
+            this.Property(t => t.Cantidad).HasColumnName("LID_CANTIDAD");
+            this.Property(t => t.Alto).HasColumnName("LID_ALTO");
+            this.Property(t => t.Ancho).HasColumnName("LID_ANCHO");
+            this.Property(t => t.Grosor).HasColumnName("LID_GROSOR");
+            this.Property(t => t.Tabique).HasColumnName("LID_TABIQUE");
+            this.Property(t => t.Mano).HasColumnName("LID_MANO");
+            this.Property(t => t.Herraje).HasColumnName("LID_HERRAJE");
+            this.Property(t => t.Observaciones).HasColumnName("LID_OBSERVACIONES");
             // Here the audit dates and user ids are stored, unlike in LIMPORTES.
             this.Property(t => t.FechaAlta).HasColumnName("LID_FECHAALTA");
             this.Property(t => t.FechaModificacion).HasColumnName("LID_FECHAMODIFICACION");

@@ -2,7 +2,6 @@ namespace Veltavik.Weldaza.Dominio.Models.Mapping
 {
     using System.Data.Entity.ModelConfiguration;
     using System.ComponentModel.DataAnnotations.Schema;
-    using Veltavik.Weldaza.Dominio.Helper;
 
     /// <summary>
     /// Maps a cost line of a manufacturing order; each reference to another record is a pair of id

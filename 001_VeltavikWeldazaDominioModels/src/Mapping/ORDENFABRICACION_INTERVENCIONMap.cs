@@ -2,7 +2,6 @@ namespace Veltavik.Weldaza.Dominio.Models.Mapping
 {
     using System.Data.Entity.ModelConfiguration;
     using System.ComponentModel.DataAnnotations.Schema;
-    using Veltavik.Weldaza.Dominio.Helper;
 
     /// <summary>
     /// Maps an operation of a manufacturing order; the phase type is referenced by its own id and

@@ -2,7 +2,6 @@ namespace Veltavik.Weldaza.Dominio.Models.Mapping
 {
     using System.Data.Entity.ModelConfiguration;
     using System.ComponentModel.DataAnnotations.Schema;
-    using Veltavik.Weldaza.Dominio.Helper;
 
     /// <summary>
     /// Maps a machine used on a manufacturing order, with used and estimated time plus references

@@ -2,7 +2,6 @@ namespace Veltavik.Weldaza.Dominio.Models.Mapping
 {
     using System.Data.Entity.ModelConfiguration;
     using System.ComponentModel.DataAnnotations.Schema;
-    using Veltavik.Weldaza.Dominio.Helper;
 
     /// <summary>
     /// Maps an advertising order: text and section, counts of normal and holiday words, size,

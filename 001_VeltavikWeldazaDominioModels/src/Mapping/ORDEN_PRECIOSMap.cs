@@ -1,6 +1,5 @@
 using Veltavik.Weldaza.Dominio.Models.Entities;
 using System.Data.Entity.ModelConfiguration;
-using Veltavik.Weldaza.Dominio.Models.Entities.Enumeracion;
 
 namespace Veltavik.Weldaza.Dominio.Models.Mapping
 {

@@ -1,6 +1,5 @@
 using System.Data.Entity.ModelConfiguration;
 using System.ComponentModel.DataAnnotations.Schema;
-using Veltavik.Weldaza.Dominio.Models.Entities.Enumeracion;
 using Veltavik.Weldaza.Dominio.Models.Entities;
 
 namespace Veltavik.Weldaza.Dominio.Models.Mapping

@@ -1,8 +1,6 @@
 using System;
-using Veltavik.Weldaza.Dominio.Extensions;
 using Veltavik.Weldaza.Dominio.Filtros;
 using Veltavik.Weldaza.Dominio.Models.Entities;
-using Veltavik.Weldaza.Service.Application.Extensions;
 using Veltavik.Weldaza.Service.Application.Interfaces;
 using Veltavik.Weldaza.Service.Application.Models.Dtos.Comunes;
 using Veltavik.Weldaza.Service.Persistence.UnitsOfWork;

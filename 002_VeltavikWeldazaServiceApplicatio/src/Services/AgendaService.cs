@@ -1,13 +1,12 @@
-using Veltavik.Weldaza.Dominio.Extensions;
 using Veltavik.Weldaza.Dominio.Models;
 using Veltavik.Weldaza.Dominio.Models.Entities;
-using Veltavik.Weldaza.Service.Application.Exceptions;
-using Veltavik.Weldaza.Service.Application.Extensions;
 using Veltavik.Weldaza.Service.Application.Interfaces;
 using Veltavik.Weldaza.Service.Application.Models.Dtos.Agenda;
 using Veltavik.Weldaza.Service.Persistence.UnitsOfWork;
+using Veltavik.Weldaza.Service.EF.Contexts;
 using System;
 using System.Collections.Generic;
+using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
 
@@ -36,6 +35,75 @@ namespace Veltavik.Weldaza.Service.Application.Services
             agenda.AgendaEmpleados.Add(agendaTecnico);
 
             return agenda;
+        }
+
+        /// <summary>
+        /// Open events assigned to the employee whose start date falls between FechaInicio and
+        /// FechaFin (whole days); repair events also carry the customer, address, type and mode.
+        /// </summary>
+        public async Task<IEnumerable<AgendaDto>> GetAgendaPorEmpleado(EventosEmpleadoFiltroDto eventosEmpleadoFiltroDto)
+        {
+            var idEmpleado = eventosEmpleadoFiltroDto.IdEmpleado;
+            var fechaInicio = eventosEmpleadoFiltroDto.FechaInicio.Date;
+            var fechaFin = eventosEmpleadoFiltroDto.FechaFin.Date.AddDays(1);
+
+            using (var contexto = new WeldazaContext())
+            {
+                contexto.Database.Connection.ConnectionString = _unitOfWork.ConnectionString();
+
+                var lista = await contexto.Agendas
+                    .Include(a => a.AgendaEmpleados)
+                    .Include(a => a.Reparacion.Cliente)
+                    .Include(a => a.Reparacion.Direccion)
+                    .Include(a => a.Reparacion.IntTipo)
+                    .Include(a => a.Reparacion.IntModo)
+                    .Where(a => a.AgendaEmpleados.Any(e => e.IdEmpleado == idEmpleado)
+                        && a.FechaInicio >= fechaInicio && a.FechaInicio < fechaFin)
+                    .ToListAsync();
+
+                IList<AgendaDto> listaAgendaDtos = new List<AgendaDto>();
+                foreach (var a in lista.OrderBy(a => a.FechaInicio).ThenBy(a => a.HoraInicio))
+                {
+                    var agendaDto = new AgendaDto()
+                    {
+                        IdAgenda = a.Id,
+                        IdLocalAgenda = a.IdLocal,
+                        IdEmpleado = idEmpleado,
+                        Fecha = (DateTime?)a.FechaInicio ?? new DateTime(1899, 12, 30),
+                        HoraInicio = (DateTime?)a.HoraInicio ?? new DateTime(1899, 12, 30),
+                        HoraFin = (DateTime?)a.HoraFin ?? new DateTime(1899, 12, 30),
+                        TipoDocumento = (int?)a.TipoDocumento ?? 0,
+                        IdDocumento = (int?)a.IdDocumento ?? 0,
+                        IdLocalDocumento = (int?)a.IdLocalDocumento ?? 0,
+                        Descripcion = a.Descripcion,
+                        Cerrada = a.EstaCerrada,
+                        Anulada = false,
+                        ConfirmarEmpleado = false,
+                        IntervencionDto = null
+                    };
+
+                    var reparacion = (int?)a.TipoDocumento == Convert.ToInt32(TipoDocAgenda.Reparacion) ? a.Reparacion : null;
+                    if (reparacion != null)
+                    {
+                        agendaDto.Cliente = reparacion.Cliente.Nombre;
+                        agendaDto.Mail = reparacion.Cliente.EMail;
+                        agendaDto.Color = reparacion.IntTipo.Color;
+                        agendaDto.Direccion = reparacion.Direccion.Domicilio;
+                        agendaDto.Telefono = reparacion.Direccion.Telefono1;
+                        agendaDto.IdCliente = reparacion.IdCliente;
+                        agendaDto.IdLocalCliente = reparacion.IdLocalCliente;
+                        agendaDto.IdDireccion = reparacion.IdDireccionEnvio ?? 0;
+                        agendaDto.IdLocalDireccion = reparacion.IdLocalCliente;
+                        agendaDto.IdIntModo = reparacion.IdModo;
+                        agendaDto.IdIntTipo = reparacion.IdTipo;
+                        agendaDto.TieneDesplazamiento = reparacion.IntModo.EsConDesplazamiento;
+                        agendaDto.CaracterTipoModo = reparacion.IntModo.CaracterAgenda;
+                    }
+
+                    listaAgendaDtos.Add(agendaDto);
+                }
+                return listaAgendaDtos;
+            }
         }
 
         public async Task<IEnumerable<AgendaDto>> GetAgendaPorCliente(int idCliente, int idLocalCliente)

@@ -1,4 +1,3 @@
-using Veltavik.Weldaza.Dominio.Extensions;
 using Veltavik.Weldaza.Dominio.Filtros;
 using Veltavik.Weldaza.Dominio.Models;
 using Veltavik.Weldaza.Dominio.Models.Entities;
@@ -32,8 +31,8 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 return true;
             LExistenciaService servicioLExistencia = new LExistenciaService(_unitOfWork);
             await servicioLExistencia.ActualizarStock(0, cantidad: cantidad, idArticulo: lAlbaranCl.IdArticulo,
-                idTalla: lAlbaranCl.IdLTallaje, idColor: lAlbaranCl.IdColor, idTemporada: lAlbaranCl.IdTemporada,
-                idArticuloTalla: 0, codigoX: 0, codigoZ: 0, idLAUbica: 0, codigoAT: 0, idLocal: idLocalOrigen,
+                idLTallaje: lAlbaranCl.IdLTallaje, idColor: lAlbaranCl.IdColor, idTemporada: lAlbaranCl.IdTemporada,
+                idLote: 0, idLocalLote: 0, idEmbalaje: 0, idUbicacion: 0, idLocalUbicacion: 0, idLocalOrigen: idLocalOrigen,
                 idEmpleado: idEmpleado);
             
             return true;
@@ -50,8 +49,8 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 return true;
             LExistenciaService servicioLExistencia = new LExistenciaService(_unitOfWork);
             LExistencia lExistencia = await servicioLExistencia.ActualizarStock(TipoMovimientoExistencia.VENTA, cantidad: cantidad, idArticulo: lAlbaranCl.IdArticulo,
-                idTalla: lAlbaranCl.IdLTallaje, idColor: lAlbaranCl.IdColor, idTemporada: lAlbaranCl.IdTemporada,
-                idArticuloTalla: 0, codigoX: 0, codigoZ: 0, idLAUbica: 0, codigoAT: 0, idLocal: idLocalOrigen,
+                idLTallaje: lAlbaranCl.IdLTallaje, idColor: lAlbaranCl.IdColor, idTemporada: lAlbaranCl.IdTemporada,
+                idLote: 0, idLocalLote: 0, idEmbalaje: 0, idUbicacion: 0, idLocalUbicacion: 0, idLocalOrigen: idLocalOrigen,
                 idEmpleado: idEmpleado);
             
             if (lAlbaranCl.IdLocalOrigenLRes == idLocalOrigen)
@@ -65,9 +64,9 @@ namespace Veltavik.Weldaza.Service.Application.Services
             {
                 await servicioLExistencia.ActualizarStock(TipoMovimientoExistencia.AJUSTE_POSITIVO, cantidad: cantidad,
                     idArticulo: lAlbaranCl.IdArticulo,
-                    idTalla: lAlbaranCl.IdLTallaje, idColor: lAlbaranCl.IdColor, idTemporada: lAlbaranCl.IdTemporada,
-                    idArticuloTalla: 0, codigoX: 0, codigoZ: 0, idLAUbica: 0, codigoAT: 0,
-                    idLocal: lAlbaranCl.IdLocalOrigenLRes,
+                    idLTallaje: lAlbaranCl.IdLTallaje, idColor: lAlbaranCl.IdColor, idTemporada: lAlbaranCl.IdTemporada,
+                    idLote: 0, idLocalLote: 0, idEmbalaje: 0, idUbicacion: 0, idLocalUbicacion: 0,
+                    idLocalOrigen: lAlbaranCl.IdLocalOrigenLRes,
                     idEmpleado: idEmpleado);
 
             }
@@ -158,7 +157,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
                     List<LAlbaranCl> lineasTraspasar = albaran.ListaLAlbaranCl.Where(l => l.IdLocalOrigenLRes == itemLocal).ToList();
                     string observaciones = "TRASPASO AUTOMÁTICO NEGATIVOS, ALBARÁN " + albaran.CodigoVisualizacion;
                     TraspasoService servicioTraspaso = new TraspasoService(_unitOfWork);
-                    Traspaso traspaso = await servicioTraspaso.Copiar(albaran.IdLocalOrigen, itemLocal, idEmpleado, observaciones, lineasTraspasar);                    
+                    TRASPASO traspaso = await servicioTraspaso.Copiar(albaran.IdLocalOrigen, itemLocal, idEmpleado, observaciones, lineasTraspasar);                    
                     if (huecoEntrada != null)
                         foreach (LTRASPASO itemLinea in traspaso.ListaLTraspaso)
                         {

@@ -1,7 +1,6 @@
 namespace Veltavik.Weldaza.Service.Application.Services
 {
     using Interfaces;
-    using Interfaces.Core;
     using Models.Dtos.Almacen;
     using Service.EF.Contexts;
     using System;

@@ -1,6 +1,5 @@
-using Veltavik.Weldaza.Dominio.Helpers;
+using Veltavik.Weldaza.Service.Application.Helpers;
 using Veltavik.Weldaza.Dominio.Models;
-using Veltavik.Weldaza.Dominio.Models.Db;
 using Veltavik.Weldaza.Dominio.Models.Entities;
 using Veltavik.Weldaza.Service.Application.Interfaces;
 using Veltavik.Weldaza.Service.Application.Models.Dtos.Almacen;
@@ -48,7 +47,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
             if (!albaran.Configuracion.OperativaCargasMaximas && !albaran.Configuracion.OperativaCargasMinimas)
                 throw new ArgumentException("El Documento no tiene activado la opción PUNTEO");
 
-            return ModelMapper.Mapper<AlbaranCl, DocumentoAlmacenDto>(albaran);
+            return await ObtenerDocumentoPorCodigoEAN(id, idLocal);
 
         }
 
@@ -71,7 +70,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 throw new ArgumentException("El Documento no tiene activado la opción PUNTEO");
 
 
-            return ModelMapper.Mapper<AlbaranPr, DocumentoAlmacenDto>(albaran);
+            return await ComprobarEanAlbaranProveedor(id, idLocal);
 
         }
 
@@ -94,7 +93,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 throw new ArgumentException("El Documento no tiene activado la opción PUNTEO");
 
 
-            return ModelMapper.Mapper<PedidoPr, DocumentoAlmacenDto>(pedido);
+            return await GetPedidoProveedorByEan(id, idLocal);
 
         }
 
@@ -117,7 +116,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 throw new ArgumentException("El Documento no tiene activado la opción PUNTEO");
 
 
-            return ModelMapper.Mapper<Traspaso, DocumentoAlmacenDto>(traspaso);
+            return await ObtenerDocumentoTraspasoAlmacen(id, idLocal);
 
         }
 
@@ -136,7 +135,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
             if (!reserva.Configuracion.OperativaCargasMaximas && !reserva.Configuracion.OperativaCargasMinimas)
                 throw new ArgumentException("El Documento no tiene activado la opción PUNTEO");
 
-            return ModelMapper.Mapper<Reserva, DocumentoAlmacenDto>(reserva);
+            return await CodigoEanReserva(id, idLocal);
 
         }
 
@@ -237,7 +236,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
 
             if (!albaran.Configuracion.OperativaSinUbicacion)
                 throw new ArgumentException("El Documento no tiene activado la opción SCAN y UBICACIÓN AUTOMÁTICA");
-            return ModelMapper.Mapper<AlbaranPr, DocumentoMoverAlmacenDto>(albaran);
+            return ModelMapper.Mapper<ALBARANPR, DocumentoMoverAlmacenDto>(albaran);
 
         }
 
@@ -295,7 +294,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
 
             // The destination side of a transfer does not check the no-location option, while the
             // origin side does.
-            return ModelMapper.Mapper<Traspaso, DocumentoMoverAlmacenDto>(traspaso);
+            return ModelMapper.Mapper<TRASPASO, DocumentoMoverAlmacenDto>(traspaso);
 
         }
 
@@ -318,7 +317,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 throw new ArgumentException("El Documento no tiene activado la opción SCAN y UBICACIÓN AUTOMÁTICA.");
 
 
-            return ModelMapper.Mapper<Traspaso, DocumentoMoverAlmacenDto>(traspaso);
+            return ModelMapper.Mapper<TRASPASO, DocumentoMoverAlmacenDto>(traspaso);
 
         }
 

@@ -24,7 +24,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
     /// lists in memory once they are loaded, so the first request on an instance fixes their
     /// contents for later requests.
     /// </summary>
-    public class ArticuloService
+    public class ArticuloService : Interfaces.IArticuloService
     {
 
         private readonly IWeldazaUnitOfWork _unitOfWork;

@@ -10,7 +10,6 @@ using Veltavik.Weldaza.Service.Application.Models.Dtos.Documentos;
 using Veltavik.Weldaza.Dominio.Filtros;
 using Veltavik.Weldaza.Dominio.Models;
 using Veltavik.Weldaza.Dominio.Models.Entities;
-using Veltavik.Weldaza.Dominio.Queries;
 using Veltavik.Weldaza.Service.EF;
 using Veltavik.Weldaza.Service.Persistence.UnitsOfWork;
 using System;

@@ -869,7 +869,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
                             }
                             if (anularDtoCliente)
                             {
-                                if (descuento > decimal.Zero || descuentoArticulo > decimal.Zero)
+                                if (descuento > decimal.Zero)
                                 {
                                     tasaDto = descuento;
                                 }
@@ -1158,7 +1158,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
             {
                 var presupuesto = new Presupuesto();
 
-                await CambiarClienteNuevo(presupuesto, cliente, idEmpleado, 0);
+                await CambiarClienteNuevo(presupuesto, cliente, 0, idEmpleado);
 
                 presupuesto.Fecha = documentoNuevo.Fecha;
 
@@ -1180,7 +1180,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
             {
                 var presupuesto = new Presupuesto();
 
-                await CambiarClienteNuevo(presupuesto, cliente, idEmpleado, 0);
+                await CambiarClienteNuevo(presupuesto, cliente, 0, idEmpleado);
 
                 presupuesto.Fecha = DateTime.Now;
 

@@ -76,16 +76,15 @@ namespace Veltavik.Weldaza.Service.Application.Services
 
         private ParametrosDto GetParametros()
         {
-            // "S" flags are read as true and anything else as false; the .Value reads throw if
-            // those nullable parameters are null.
-            var parametro = Parametros.ParametroSing.Parametro(_unitOfWork);
+            // "S" flags are read as true and anything else as false.
+            var parametro = ParametroSing.Parametro(_unitOfWork);
             var dto = new ParametrosDto
             {
                 UsarPrecioCompra = (parametro.PAR_CAMPO165 == "S"),
-                IdTipoEstadoDefecto = parametro.PAR_CAMPO258.Value,
+                IdTipoEstadoDefecto = parametro.PAR_CAMPO258,
                 VerSaldoClientes = (parametro.PAR_CAMPO222 == "S"),
-                TipoCreditoORiesgo = (TipoCreditoORiesgo)(parametro.PAR_CAMPO211.Value),
-                TipoRiesgoCliente = (TipoRiesgoCliente)(parametro.PAR_CAMPO210.Value),
+                TipoCreditoORiesgo = (TipoCreditoORiesgo)(parametro.PAR_CAMPO211),
+                TipoRiesgoCliente = (TipoRiesgoCliente)(parametro.PAR_CAMPO210),
             };
             return dto;
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Entity;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
@@ -7,6 +8,7 @@ using Veltavik.Weldaza.Service.Application.Interfaces;
 using Veltavik.Weldaza.Service.Application.Models.Dtos.Comunes;
 using Veltavik.Weldaza.Service.Application.Models.Dtos.Prestashop;
 using Veltavik.Weldaza.Service.Persistence.UnitsOfWork;
+using Veltavik.Weldaza.Service.EF.Contexts;
 
 namespace Veltavik.Weldaza.Service.Application.Services
 {
@@ -94,6 +96,34 @@ namespace Veltavik.Weldaza.Service.Application.Services
             }
 
             return listaFamiliasDtos;
+        }
+
+        /// <summary>
+        /// Families already linked to the shop of the given web page (WEB_API rows of master 2),
+        /// with the shop id of their section (master 1) and the family's last modification date.
+        /// </summary>
+        public async Task<IEnumerable<FamiliaIntPrestashopDto>> GetFamiliasIntPrestashop(int idPaginaWeb)
+        {
+            using (var contexto = new WeldazaContext())
+            {
+                contexto.Database.Connection.ConnectionString = _unitOfWork.ConnectionString();
+
+                var listaFamilias = from fam in contexto.Familias
+                                    join wea in contexto.WebsApi on fam.Id equals wea.IdWeldaza
+                                    where wea.IdPaginaWeb == idPaginaWeb && wea.Maestro == 2
+                                    from weaSec in contexto.WebsApi.Where(w => w.IdPaginaWeb == idPaginaWeb && w.Maestro == 1
+                                        && w.IdWeldaza == fam.IdSeccion).DefaultIfEmpty()
+                                    select new FamiliaIntPrestashopDto
+                                    {
+                                        IdWeldaza = fam.Id,
+                                        IdPrestashop = wea.IdPrestashop,
+                                        IdSeccionPrestashop = weaSec == null ? 0 : weaSec.IdPrestashop,
+                                        Nombre = fam.Nombre,
+                                        DescripcionWeb = fam.DescripcionWeb,
+                                        Fecha = fam.FechaModificacion
+                                    };
+                return await listaFamilias.ToListAsync();
+            }
         }
     }
 }

@@ -1,6 +1,5 @@
 using Veltavik.Weldaza.Dominio.Models;
 using Veltavik.Weldaza.Dominio.Models.Entities;
-using Veltavik.Weldaza.Dominio.Repositorios.Local;
 using Veltavik.Weldaza.Dominio.Servicios;
 using Veltavik.Weldaza.Service.Application.Interfaces;
 using Veltavik.Weldaza.Service.Application.Models.Dtos.Almacen;

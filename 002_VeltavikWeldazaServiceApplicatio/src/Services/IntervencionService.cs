@@ -4,8 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Veltavik.Weldaza.Dominio.Models;
 using Veltavik.Weldaza.Dominio.Models.Entities;
-using Veltavik.Weldaza.Dominio.Repositories;
-using Veltavik.Weldaza.Dominio.Services;
 using Veltavik.Weldaza.Service.Application.Interfaces;
 using Veltavik.Weldaza.Service.Application.Models.Dtos.Agenda;
 using Veltavik.Weldaza.Service.Application.Models.Dtos.Comunes;
@@ -359,15 +357,15 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 if (!item.HoraInicio.HasValue || (item.HoraInicio.Value.Date == new DateTime(1899, 12, 30)) ||
                     (item.HoraFin.HasValue && item.HoraInicio.Value.Date == item.HoraFin.Value.Date))
                 {
-                    item.Estado = TipoEstado.Disponible;
+                    item.Estado = (int)TipoEstado.Disponible;
                 }
                 else if (!item.HoraFin.HasValue || item.HoraFin.Value.Date == new DateTime(1899, 12, 30))
                 {
-                    item.Estado = TipoEstado.Entrada;
+                    item.Estado = (int)TipoEstado.Entrada;
                 }
                 else
                 {
-                    item.Estado = TipoEstado.Salida;
+                    item.Estado = (int)TipoEstado.Salida;
                 }
                 citasLimpiezaDto.Add(item);
             }

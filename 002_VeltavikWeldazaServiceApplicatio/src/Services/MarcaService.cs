@@ -102,18 +102,17 @@ namespace Veltavik.Weldaza.Service.Application.Services
             {
                 contexto.Database.Connection.ConnectionString = _unitOfWork.ConnectionString();
 
-                // Only rows for this web page that carry a modification date are exported; rows
-                // with a null date never appear.
-                var grupos = await contexto.MotivosTasks
-                    .Where(mtCon => mtCon.IdPaginaWeb==  idPaginaWeb &&
-                    mtCon.FechaModificacion.HasValue)
-                    .Select(mtCon => new
+                // Only brands already linked to this web page (WEB_API rows of master 4) are
+                // exported.
+                var grupos = await contexto.Marcas
+                    .Join(contexto.WebsApi.Where(wea => wea.IdPaginaWeb == idPaginaWeb && wea.Maestro == 4),
+                    mar => mar.Id, wea => wea.IdWeldaza, (mtCon, wea) => new
                     {
                         IdWeldaza = mtCon.Id,
-                        IdPrestashop = mtCon.IdBBDD,
-                        Nombre = mtCon.Descripcion,
-                        DescripcionWeb = mtCon.Tipo,
-                        FechaModificacion = mtCon.FechaModificacion.Value
+                        IdPrestashop = wea.IdPrestashop,
+                        Nombre = mtCon.Nombre,
+                        DescripcionWeb = mtCon.DescripcionWeb,
+                        FechaModificacion = mtCon.FechaModificacion
                     })
                     .GroupBy(mtCon => mtCon)
                     .ToListAsync();

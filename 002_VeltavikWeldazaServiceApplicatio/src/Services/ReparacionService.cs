@@ -103,9 +103,8 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 reparacion.IdTipo = crearEventoDto.IdIntTipo;
             }
             
-            // The guard tests the repair's current IdModo, not the incoming one, so a repair whose
-            // mode is zero never takes a mode from the event.
-            if (reparacion.IdModo > 0 && reparacion.IdModo != crearEventoDto.IdIntModo)
+            // A mode id of zero or less means "leave the mode unchanged".
+            if (crearEventoDto.IdIntModo > 0 && reparacion.IdModo != crearEventoDto.IdIntModo)
             {
                 var modo =
                     await _unitOfWork.IntModoRepository.GetIntModo(crearEventoDto.IdIntModo, 1);

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Data.Entity;
 using System.Linq;
 using System.Threading.Tasks;
 using Veltavik.Weldaza.Service.Persistence.UnitsOfWork;
@@ -9,6 +11,7 @@ using System.IO;
 using System.Drawing;
 using Veltavik.Weldaza.Service.Application.Helpers;
 using Veltavik.Weldaza.Dominio.Models.Entities;
+using Veltavik.Weldaza.Service.EF.Contexts;
 
 namespace Veltavik.Weldaza.Service.Application.Services
 {
@@ -24,6 +27,93 @@ namespace Veltavik.Weldaza.Service.Application.Services
         public RutaService(IWeldazaUnitOfWork unitOfWork)
         {
             _unitOfWork = unitOfWork;
+        }
+
+        /// <summary>
+        /// Route lines of the employee's routes for the given day, in route order, each with its
+        /// customer address, delivery note and the note's stock lines.
+        /// </summary>
+        public async Task<RutaDto> GetRutaPorEmpleado(RutaFiltroDto rutaFiltro)
+        {
+            var fechaInicio = rutaFiltro.Fecha.Date;
+            var fechaFin = fechaInicio.AddDays(1);
+            var fechaVacia = new DateTime(1899, 12, 30);
+
+            using (var contexto = new WeldazaContext())
+            {
+                contexto.Database.Connection.ConnectionString = _unitOfWork.ConnectionString();
+
+                var lineasRuta = await (from rut in contexto.Rutas
+                                        join lru in contexto.LRutas on new { Id = rut.Id, IdLocal = rut.IdLocal } equals new { Id = lru.IdRuta, IdLocal = lru.IdLocalRuta }
+                                        where rut.IdAgente == rutaFiltro.IdEmpleado && rut.Fecha >= fechaInicio && rut.Fecha < fechaFin
+                                        orderby rut.Id, lru.Orden
+                                        select lru).ToListAsync();
+
+                var rutaDto = new RutaDto { ListaRutas = new List<LRutaDto>() };
+                foreach (var lruta in lineasRuta)
+                {
+                    var direccion = await contexto.Direcciones.Include(d => d.Cliente).Include(d => d.Provincia)
+                        .FirstOrDefaultAsync(d => d.Id == lruta.IdDireccion && d.IdLocal == lruta.IdLocalDireccion);
+                    var documento = await contexto.AlbaranesCl
+                        .FirstOrDefaultAsync(a => a.Id == lruta.IdDocumento && a.IdLocal == lruta.IdLocalDocumento);
+
+                    var lRutaDto = new LRutaDto
+                    {
+                        Id = lruta.Id,
+                        IdLocal = lruta.IdLocal,
+                        IdDireccion = lruta.IdDireccion,
+                        IdLocalDireccion = lruta.IdLocalDireccion,
+                        Estado = ((DateTime?)lruta.FechaDevolucion ?? fechaVacia) > fechaVacia ? "Devuelto"
+                            : (documento != null && documento.FechaEntrega > fechaVacia) ? "Entregado" : "Pendiente",
+                        ListaLineas = new List<LDocumentoDto>()
+                    };
+
+                    if (direccion != null)
+                    {
+                        lRutaDto.Direccion = direccion.Domicilio;
+                        lRutaDto.CodigoPostal = direccion.CodigoPostal;
+                        lRutaDto.Poblacion = direccion.Poblacion;
+                        lRutaDto.Provincia = direccion.Provincia == null ? "" : direccion.Provincia.Nombre;
+                        lRutaDto.Latitud = direccion.Latitud;
+                        lRutaDto.Longitud = direccion.Longitud;
+                        lRutaDto.Telefono1 = direccion.Telefono1;
+                        lRutaDto.Telefono2 = direccion.Telefono2;
+                        if (direccion.Cliente != null)
+                        {
+                            lRutaDto.Nombre = direccion.Cliente.NombreComercial;
+                            lRutaDto.NombreFiscal = direccion.Cliente.Nombre;
+                            lRutaDto.Cif = direccion.Cliente.Nif;
+                            lRutaDto.EMail = direccion.Cliente.EMail;
+                        }
+                    }
+
+                    if (documento != null)
+                    {
+                        lRutaDto.CodigoDocumento = documento.CodigoVisualizacion;
+                        lRutaDto.EanDocumento = documento.CodigoEAN;
+                        lRutaDto.FechaDocumento = documento.Fecha;
+                        lRutaDto.Observaciones = documento.Observaciones;
+                        lRutaDto.ObservacionesPrivadas = documento.ObservacionesPrivadas;
+
+                        var lineas = from lac in contexto.LAlbaranesCl
+                                     from art in contexto.Articulos
+                                     where lac.IdAlbaranCl == documento.Id && lac.IdLocal == documento.IdLocal &&
+                                           art.Id == lac.IdArticulo && lac.LineaComentario == "N"
+                                     orderby lac.Linea
+                                     select new LDocumentoDto
+                                     {
+                                         Codigo = art.CodArticulo,
+                                         Descripcion = lac.Concepto == "" ? art.DescripcionVisualizacion : lac.Concepto,
+                                         Cantidad = lac.Cantidad
+                                     };
+                        lRutaDto.ListaLineas = await lineas.ToListAsync();
+                    }
+
+                    rutaDto.ListaRutas.Add(lRutaDto);
+                }
+
+                return rutaDto;
+            }
         }
 
         /// <summary>
@@ -79,7 +169,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
                         bitmap.SetResolution(bitmap1.HorizontalResolution, bitmap1.VerticalResolution);
                         using (Graphics g = Graphics.FromImage(bitmap))
                         {
-                            g.Clear(Color.White);
+                            g.Clear(System.Drawing.Color.White);
                             g.DrawImageUnscaled(bitmap1, 0, 0);
                             bitmap.Save(rutaFichero, System.Drawing.Imaging.ImageFormat.Jpeg);
                         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.Entity;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
@@ -9,6 +10,7 @@ using Veltavik.Weldaza.Service.Persistence.UnitsOfWork;
 using Veltavik.Weldaza.Dominio.Models.Entities;
 using System.Linq.Expressions;
 using Veltavik.Weldaza.Service.Application.Models.Dtos.Prestashop;
+using Veltavik.Weldaza.Service.EF.Contexts;
 
 namespace Veltavik.Weldaza.Service.Application.Services
 {
@@ -83,6 +85,31 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 listaSeccionesDtos.Add(itemDto);
             }
             return listaSeccionesDtos;
+        }
+
+        /// <summary>
+        /// Sections already linked to the shop of the given web page (WEB_API rows of master 1),
+        /// with the shop id and the section's last modification date.
+        /// </summary>
+        public async Task<IEnumerable<SeccionIntPrestashopDto>> GetSeccionesIntPrestashop(int idPaginaWeb)
+        {
+            using (var contexto = new WeldazaContext())
+            {
+                contexto.Database.Connection.ConnectionString = _unitOfWork.ConnectionString();
+
+                var listaSecciones = from sec in contexto.Secciones
+                                     join wea in contexto.WebsApi on sec.Id equals wea.IdWeldaza
+                                     where wea.IdPaginaWeb == idPaginaWeb && wea.Maestro == 1
+                                     select new SeccionIntPrestashopDto
+                                     {
+                                         IdWeldaza = sec.Id,
+                                         IdPrestashop = wea.IdPrestashop,
+                                         Nombre = sec.Nombre,
+                                         DescripcionWeb = sec.DescripcionWeb,
+                                         Fecha = sec.FechaModificacion
+                                     };
+                return await listaSecciones.ToListAsync();
+            }
         }
 
         /// <summary>

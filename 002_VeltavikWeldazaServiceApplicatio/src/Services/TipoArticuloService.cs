@@ -2,8 +2,11 @@ namespace Veltavik.Weldaza.Service.Application.Services
 {
     using Interfaces;
     using Persistence.UnitsOfWork;
+    using Veltavik.Weldaza.Service.EF.Contexts;
     using Veltavik.Weldaza.Service.Application.Models.Dtos.Prestashop;
+    using System;
     using System.Collections.Generic;
+    using System.Data.Entity;
     using System.Linq;
     using System.Threading.Tasks;
 
@@ -21,7 +24,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
         /// </summary>
         public async Task<IEnumerable<TipoArticuloIntPrestashopDto>> GetTiposArticuloIntPrestashop()
         {
-            var piDB = await _unitOfWork.ProductoImagenRepository.GetTiposImagenIntPrestashop();
+            var piDB = await GetTiposArticuloWebApi();
             IList<TipoArticuloIntPrestashopDto> TiEdResult = new List<TipoArticuloIntPrestashopDto>();
 
             // The description is always empty here; one output row per source row, with no
@@ -37,6 +40,25 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 }).ToList();
 
             return TiEdResult;
+        }
+
+        /// <summary>
+        /// Article types already linked to the shop (WEB_API rows of master 12), with the shop id,
+        /// the type's name and its last modification date.
+        /// </summary>
+        private async Task<IEnumerable<(int IdWeldaza, int IdPrestashop, string NombreWeb, DateTime FechaModificacion)>> GetTiposArticuloWebApi()
+        {
+            using (var contexto = new WeldazaContext())
+            {
+                contexto.Database.Connection.ConnectionString = _unitOfWork.ConnectionString();
+
+                var tipos = await (from tat in contexto.TiposArticulo
+                                   join wea in contexto.WebsApi on tat.TAT_ID equals wea.IdWeldaza
+                                   where wea.Maestro == 12
+                                   select new { tat.TAT_ID, wea.IdPrestashop, tat.TAT_NOMBRE, tat.TAT_FECHAMODIFICACION }).ToListAsync();
+
+                return tipos.Select(t => (t.TAT_ID, t.IdPrestashop, t.TAT_NOMBRE, t.TAT_FECHAMODIFICACION)).ToList();
+            }
         }
     }
 }

@@ -5,8 +5,6 @@ namespace Veltavik.Weldaza.Service.Application.Services
     using Dominio.Filtros;
     using Dominio.Models.Entities;
     using System.Threading.Tasks;
-    using Comunes.Extensions;
-    using Comunes;
     using TrackableEntities;
 
     public class ZonaService : IZonaService

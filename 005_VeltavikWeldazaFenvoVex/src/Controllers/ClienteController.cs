@@ -3,7 +3,6 @@ using System.Web.Http;
 using System.Web.Http.Description;
 using Veltavik.Weldaza.Dominio.Models.Entities;
 using Veltavik.Weldaza.Service.Application.Services;
-using Veltavik.Weldaza.Service.Application.Models.Factories;
 using Veltavik.Weldaza.Service.Application.Models.Dtos.Comunes;
 using Veltavik.Weldaza.Service.Application.Models.Dtos.Cliente;
 using Veltavik.Weldaza.Service.Persistence.UnitsOfWork;

@@ -1,7 +1,6 @@
 namespace Veltavik.Weldaza.Service.Application.Models.Dtos.Cliente
 {
     using Veltavik.Weldaza.Service.Application.Models.Dtos.Comunes;
-    using Veltavik.Weldaza.Service.EF.Models;
     using System.Collections.Generic;
 
     /// <summary>

@@ -1,4 +1,3 @@
-using Veltavik.Weldaza.Service.Application.Models.Dtos.Ruta;
 
 namespace Veltavik.Weldaza.Service.Application.Models.Dtos.Documentos;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Veltavik.Weldaza.Service.Application.Models.Dtos.Ruta;
 
 namespace Veltavik.Weldaza.Service.Application.Models.Dtos.Documentos;
 

@@ -3,9 +3,7 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Data.Entity;
-using Veltavik.Weldaza.Dominio.Helpers;
 using Veltavik.Weldaza.Dominio.Filtros;
-using Veltavik.Weldaza.Dominio.Helpers.Filtros;
 using Veltavik.Weldaza.Dominio.Models;
 using Veltavik.Weldaza.Dominio.Vistas.Dtos;
 

@@ -3,9 +3,7 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Data.Entity;
-using Veltavik.Weldaza.Dominio.Helpers;
 using Veltavik.Weldaza.Dominio.Filtros;
-using Veltavik.Weldaza.Dominio.Helpers.Filtros;
 using Veltavik.Weldaza.Dominio.Models;
 using Veltavik.Weldaza.Dominio.Vistas.Dtos;
 
@@ -113,6 +111,15 @@ namespace Veltavik.Weldaza.Dominio.Vistas
             };
 
             return "new (art.CodArticulo as Nombre, art.ReferenciaProveedor, art.DescripcionVisualizacion as Descripcion, art.Pvp, Consumido, UltVenta, art.Web, art.Id, art.IdLocal)";
+        }
+
+        /// <summary>
+        /// Quick search: the customer-order layout when the search is for a customer order, the
+        /// general one otherwise.
+        /// </summary>
+        public static string SelectRapida(out List<ColumnaDto> listaColumnas, ArticuloBusquedaFiltro filtro, bool esClientePedido)
+        {
+            return esClientePedido ? SelectClientePedido(out listaColumnas) : Select(out listaColumnas);
         }
 
         public static string SelectVista(out List<ColumnaDto> listaColumnas, bool conFotos)

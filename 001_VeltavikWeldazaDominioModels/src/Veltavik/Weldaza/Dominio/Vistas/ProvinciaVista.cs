@@ -1,15 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
-using Veltavik.Weldaza.Dominio.Consultas.Mantenimientos.Provincias;
-using Veltavik.Weldaza.Dominio.Context;
 using TrackableEntities;
-using Veltavik.Weldaza.Dominio.Dtos;
 using Veltavik.Weldaza.Dominio.Filtros;
 using Veltavik.Weldaza.Dominio.Interfaces;
 using Veltavik.Weldaza.Dominio.Models;
 using Veltavik.Criptografia;
-using Veltavik.Weldaza.Dominio.Constantes;
 using Veltavik.Weldaza.Dominio.Vistas.Dtos;
 
 namespace Veltavik.Weldaza.Dominio.Vistas

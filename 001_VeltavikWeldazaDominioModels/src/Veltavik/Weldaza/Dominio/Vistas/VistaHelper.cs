@@ -1,3 +1,4 @@
+using Veltavik.Weldaza.Dominio.Models;
 using Veltavik.Weldaza.Dominio.Vistas.Dtos;
 
 namespace Veltavik.Weldaza.Dominio.Vistas
@@ -10,8 +11,8 @@ namespace Veltavik.Weldaza.Dominio.Vistas
         /// <summary>
         /// ancho defaults to 0 and esColumnaComentario to false.
         /// </summary>
-        public static ColumnaDto AddColumna(string columna, string titulo, string tipo, bool visible, string tipoTotales,
-            int colorTexto, int colorFondo, bool esColumnaComentario = false, int ancho = 0)
+        public static ColumnaDto AddColumna(string columna, string titulo, string tipo, bool visible = true, string tipoTotales = nameof(TiposTotalesVista.TtNada),
+            int colorTexto = 0, int colorFondo = 0, bool esColumnaComentario = false, int ancho = 0)
         {
             return new ColumnaDto
             {

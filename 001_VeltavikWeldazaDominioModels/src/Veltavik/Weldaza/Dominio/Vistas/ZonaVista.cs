@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Veltavik.Weldaza.Dominio.Dtos;
 using Veltavik.Weldaza.Dominio.Filtros;
 using Veltavik.Weldaza.Dominio.Interfaces;
 using Veltavik.Weldaza.Dominio.Models;
 using Veltavik.Criptografia;
-using Veltavik.Weldaza.Dominio.Constantes;
 using Veltavik.Weldaza.Dominio.Vistas.Dtos;
 
 namespace Veltavik.Weldaza.Dominio.Vistas

@@ -142,5 +142,30 @@ namespace Veltavik.Weldaza.Service.EF.Contexts
         IDbSet<Veltavik.Weldaza.Dominio.Models.Entities.TRASPASO> Traspasos { get; set; }
         IDbSet<Veltavik.Weldaza.Dominio.Models.Entities.WebApi> WebsApi { get; set; }
         IDbSet<Veltavik.Weldaza.Dominio.Models.ZONA> Zonas { get; set; }
+        IDbSet<Veltavik.Weldaza.Dominio.Models.Entities.Temporada> Temporadas { get; set; }
+        IDbSet<Veltavik.Weldaza.Dominio.Models.Entities.ControlActualizaciones> ControlesActualizaciones { get; set; }
+        IDbSet<Veltavik.Weldaza.Dominio.Models.Entities.PedidoCl> PedidosCl { get; set; }
+        IDbSet<Veltavik.Weldaza.Dominio.Models.Entities.LPedidoCl> LPedidosCl { get; set; }
+        IDbSet<Veltavik.Weldaza.Dominio.Models.Entities.LPedidoPv> LPedidosPv { get; set; }
+        IDbSet<Veltavik.Weldaza.Dominio.Models.Entities.LoteProveedor> LoteProveedores { get; set; }
+
+        /// <summary>
+        /// Raw SQL access to the database (SqlQuery, ExecuteSqlCommand) on the context's own
+        /// connection.
+        /// </summary>
+        Database Database { get; }
+        /// <summary>
+        /// The context's database connection, for commands the sets cannot express.
+        /// </summary>
+        System.Data.Common.DbConnection Connection { get; }
+        /// <summary>
+        /// Grid of appointments: obtenerRegistros receives the request state, the appointments
+        /// query and the page (index from 1, size) and returns the rows; they come back with the
+        /// columns, sorted by the column at position orden ("a" ascending, "d" descending).
+        /// </summary>
+        System.Threading.Tasks.Task<object> GetDinamico(int id, int idLocal, int orden, string ordenDireccion, string campoTexto,
+            System.Collections.Generic.List<Veltavik.Weldaza.Dominio.Vistas.Dtos.ColumnaDto> columnas,
+            System.Func<object, System.Linq.IQueryable<Veltavik.Weldaza.Dominio.Models.Entities.Intervencion>, int, int, System.Threading.Tasks.Task<object>> obtenerRegistros,
+            Veltavik.Weldaza.Dominio.Models.TipoColumna tipoCampoTexto);
     }
 }

@@ -10,7 +10,7 @@ namespace Veltavik.Weldaza.Service.EF.Contexts
     /// registers each table's mapping in OnModelCreating. Change tracking, proxies and validation
     /// are tuned in the constructor, and callers must follow the rules stated there.
     /// </summary>
-    public class WeldazaContext : DbContext, IWeldazaContext
+    public partial class WeldazaContext : DbContext, IWeldazaContext
     {
         static WeldazaContext()
         {
@@ -157,7 +157,13 @@ namespace Veltavik.Weldaza.Service.EF.Contexts
         public virtual IDbSet<TIPOMOTIVODESCARTE> TiposMotivoDescarte { get; set; }
         public virtual IDbSet<TRASPASO> Traspasos { get; set; }
         public virtual IDbSet<WebApi> WebsApi { get; set; }
-        public virtual IDbSet<ZONA> Zonas { get; set; }
+        public virtual IDbSet<Dominio.Models.ZONA> Zonas { get; set; }
+        public virtual IDbSet<Temporada> Temporadas { get; set; }
+        public virtual IDbSet<ControlActualizaciones> ControlesActualizaciones { get; set; }
+        public virtual IDbSet<PedidoCl> PedidosCl { get; set; }
+        public virtual IDbSet<LPedidoCl> LPedidosCl { get; set; }
+        public virtual IDbSet<LPedidoPv> LPedidosPv { get; set; }
+        public virtual IDbSet<LoteProveedor> LoteProveedores { get; set; }
 
         /// <summary>
         /// EF calls this once per context type per AppDomain and caches the resulting model. Later
@@ -275,6 +281,20 @@ namespace Veltavik.Weldaza.Service.EF.Contexts
             modelBuilder.Configurations.Add(new Dominio.Models.Mapping.TRASPASOMap());
             modelBuilder.Configurations.Add(new Dominio.Models.Mapping.WebApiMap());
             modelBuilder.Configurations.Add(new Dominio.Models.Mapping.ZONAMap());
+            modelBuilder.Configurations.Add(new Dominio.Models.Mapping.ArticuloAsociadosMap());
+            modelBuilder.Configurations.Add(new Dominio.Models.Mapping.LConocimientoMap());
+            modelBuilder.Configurations.Add(new Dominio.Models.Mapping.LModeloCaracteristicasMap());
+            modelBuilder.Configurations.Add(new Dominio.Models.Mapping.LModeloLDocumentoMap());
+            modelBuilder.Configurations.Add(new Dominio.Models.Mapping.ModeloMap());
+            modelBuilder.Configurations.Add(new Dominio.Models.Mapping.ModeloCaracteristicasMap());
+            modelBuilder.Configurations.Add(new Dominio.Models.Mapping.MultiplicadorMap());
+            modelBuilder.Configurations.Add(new Dominio.Models.Mapping.TipoConocimientoMap());
+            modelBuilder.Configurations.Add(new Dominio.Models.Mapping.TemporadaMap());
+            modelBuilder.Configurations.Add(new Dominio.Models.Mapping.ControlActualizacionesMap());
+            modelBuilder.Configurations.Add(new Dominio.Models.Mapping.PedidoClMap());
+            modelBuilder.Configurations.Add(new Dominio.Models.Mapping.LPedidoClMap());
+            modelBuilder.Configurations.Add(new Dominio.Models.Mapping.LPedidoPvMap());
+            modelBuilder.Configurations.Add(new Dominio.Models.Mapping.LoteProveedorMap());
         }
     }
 }

@@ -132,9 +132,48 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
         public async Task<object> BusquedaRapida(ArticuloBusquedaFiltro filtro, bool esClientePedido = false)
         {
             List<ColumnaDto> listaColumnas;
+            object[] parametros;
+            string where = ArticuloVista.Where(filtro, out parametros);
+
+            // The quick-search select reads the article as art, with its section and family, the
+            // net stock and what the filter's customer has bought of it.
+            var consultaRapida =
+                from art in _context.Articulos
+                join s in _context.Secciones on art.IdSeccion equals s.Id into secs
+                from sec in secs.DefaultIfEmpty()
+                join f in _context.Familias on art.IdFamilia equals f.Id into fams
+                from fam in fams.DefaultIfEmpty()
+                let acls = from lac in _context.LAlbaranesCl
+                           join acl in _context.AlbaranesCl on new { c1 = lac.IdAlbaranCl, c2 = lac.IdLocal } equals new { c1 = acl.Id, c2 = acl.IdLocal }
+                           where lac.IdArticulo == art.Id && lac.IdCliente == filtro.IdCliente && lac.IdLocalCliente == filtro.IdLocalCliente
+                           select new { acl.Fecha, lac.Cantidad }
+                let disponible = _context.LoteProveedores.Where(lot => lot.IdArticulo == art.Id && lot.Activo == "S").Sum(lot => (decimal?)lot.Stock) ?? 0
+                let pedido = (from lpp in _context.LPedidosPv
+                              where lpp.IdArticuloMaster == art.Id &&
+                                  (((lpp.Unidades > 0 ? lpp.Unidades : 0) - (lpp.UnidadesServidas > 0 ? lpp.UnidadesServidas : 0)) >
+                                  ((lpp.Unidades < 0 ? lpp.Unidades : 0) - (lpp.UnidadesServidas < 0 ? lpp.UnidadesServidas : 0)))
+                              select (decimal?)((((lpp.Unidades > 0 ? lpp.Unidades : 0) - (lpp.UnidadesServidas > 0 ? lpp.UnidadesServidas : 0))) +
+                                  ((lpp.Unidades < 0 ? lpp.Unidades : 0) - (lpp.UnidadesServidas < 0 ? lpp.UnidadesServidas : 0)))).Sum() ?? 0
+                let reservado = (from lpp in _context.LPedidosCl
+                                 where lpp.IdArticuloMaster == art.Id &&
+                                     (((lpp.Unidades > 0 ? lpp.Unidades : 0) - (lpp.UnidadesServidas > 0 ? lpp.UnidadesServidas : 0)) >
+                                     ((lpp.Unidades < 0 ? lpp.Unidades : 0) - (lpp.UnidadesServidas < 0 ? lpp.UnidadesServidas : 0)))
+                                 select (decimal?)((((lpp.Unidades > 0 ? lpp.Unidades : 0) - (lpp.UnidadesServidas > 0 ? lpp.UnidadesServidas : 0))) +
+                                     ((lpp.Unidades < 0 ? lpp.Unidades : 0) - (lpp.UnidadesServidas < 0 ? lpp.UnidadesServidas : 0)))).Sum() ?? 0
+                select new
+                {
+                    art,
+                    sec,
+                    fam,
+                    DisponibleNeto = disponible + pedido - reservado,
+                    Consumido = acls.Sum(a => (decimal?)a.Cantidad) ?? 0,
+                    UltVenta = acls.Max(a => a.Fecha)
+                };
+            if (where != "")
+                consultaRapida = consultaRapida.Where(where, parametros);
 
             VistaDto vista = new VistaDto();
-            vista.ListaResultados = await _context.Articulos
+            vista.ListaResultados = await consultaRapida
                 .Select(ArticuloVista.SelectRapida(out listaColumnas, filtro, esClientePedido))
                 .ToListAsync();
 
@@ -211,7 +250,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
                                        lpc.IdPreCliente == idPre &&
                                        lpc.IdLocalPreCliente == idLocalPre
                            orderby pcl.Fecha descending
-                           select new ArticuloUltimoPedidoDto { Fecha = pcl.Fecha, Concepto = lpc.Concepto, Cantidad = lpc.Cantidad }
+                           select new { Fecha = pcl.Fecha, Concepto = lpc.Concepto, Cantidad = lpc.Cantidad }
                 };
 
             var lista = consultaUltimoPedido
@@ -228,7 +267,8 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
                     IdLocal = h.art.IdLocal
                 })
                 .GroupBy(e => e)
-                .OrderByDescending(e => e.Key.Cantidad);
+                .OrderByDescending(e => e.Key.Cantidad)
+                .Select(e => e.Key);
 
             VistaDto vistaUltimoPedido = new VistaDto();
             vistaUltimoPedido.ListaResultados = await lista
@@ -247,9 +287,15 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
 
             var consultaLista =
             from art in _context.Articulos
+            join s in _context.Secciones on art.IdSeccion equals s.Id into secs
+            from sec in secs.DefaultIfEmpty()
+            join f in _context.Familias on art.IdFamilia equals f.Id into fams
+            from fam in fams.DefaultIfEmpty()
             select new
             {
                 art,
+                sec,
+                fam,
                 stocklotes = from lot in _context.LoteProveedores
                              where (lot.IdArticulo == art.Id && lot.Activo == "S")
                              group lot by new { lot.IdArticulo, lot.IdLocal } into grouped
@@ -268,24 +314,36 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
                               group lpp by new { lpp.IdArticuloMaster, lpp.IdLocalArticuloMaster } into grouped
                               select (decimal?)grouped.Sum(s => (((s.Unidades > 0 ? s.Unidades : 0) - (s.UnidadesServidas > 0 ? s.UnidadesServidas : 0))) +
                                   ((s.Unidades < 0 ? s.Unidades : 0) - (s.UnidadesServidas < 0 ? s.UnidadesServidas : 0))),
-                artProveedores = from artPre in _context.ArticuloProveedores
-                                 join pre in _context.Proveedores on new { c1 = artPre.IdProveedor, c2 = artPre.IdLocalProveedor } equals new { c1 = pre.Id, c2 = pre.IdLocal }
-                                 select artPre.Upc,
-                artLotes = from locLot in _context.ArticuloProveedores
-                           where locLot.IdArticulo == art.Id &&
-                           locLot.IdLote != null
-                           select locLot.Upc
+                artProveedores = from artPre in _context.ArticulosProveedor
+                                 join pre in _context.Proveedores on artPre.ARP_IDPROVEEDOR equals pre.PRO_ID
+                                 select artPre.ARP_UPC,
+                artLotes = from locLot in _context.ArticulosProveedor
+                           where locLot.ARP_IDARTICULO == art.Id &&
+                           locLot.ARP_IDLOTE != 0
+                           select locLot.ARP_UPC
             };
 
             var lista = consultaLista
                 .Where(filtro.ObtenerFiltroActivo())
                 .Where(filtro.ObtenerFiltro())
                 .OrderByDescending(h => h.art.IdLocal)
-                .ThenByDescending(h => h.art.Id);
+                .ThenByDescending(h => h.art.Id)
+                // Stock in active lots is what is available, pending supplier order lines what is
+                // on order, pending customer order lines what is reserved.
+                .Select(h => new
+                {
+                    h.art,
+                    h.sec,
+                    h.fam,
+                    Disponible = h.stocklotes.Sum() ?? 0,
+                    Pedido = h.pedidosPendientes.Sum() ?? 0,
+                    Reservado = h.pedidosPext.Sum() ?? 0
+                })
+                .Select(h => new { h.art, h.sec, h.fam, h.Disponible, h.Pedido, h.Reservado, DisponibleNeto = h.Disponible + h.Pedido - h.Reservado });
 
             VistaDto vista = new VistaDto();
             vista.ListaResultados = await lista
-                .Select(ArticuloVista.Select(out listaColumnas))
+                .Select(ArticuloVista.SelectVista(out listaColumnas, filtro.ConFotos))
                 .ToListAsync();
 
             vista.ListaColumnas = listaColumnas;

@@ -44,10 +44,10 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
 
         public async Task<IEnumerable<Cliente>> GetClientesConObras()
         {
-            var listaClientes = await _context.Clientes.ToListAsync();
+            var listaClientes = await _context.Clientes.Where(c => _context.Obras.Any(o => o.OBR_IDCLIENTE == c.Id && o.OBR_IDLOCALCLIENTE == c.IdLocal)).ToListAsync();
 
                 
-            return listaClientes.Where(c => c.Compra.Obras.Any()).ToList();
+            return listaClientes;
         }
 
         private static Specification<Cliente> Especificacion(string valorBusqueda)

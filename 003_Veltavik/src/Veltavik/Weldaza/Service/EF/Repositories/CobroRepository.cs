@@ -5,7 +5,7 @@ using Veltavik.Weldaza.Service.Persistence.Repositories;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
-using System.Data.SqlClient;
+using FirebirdSql.Data.FirebirdClient;
 using System.Linq;
 using System.Threading.Tasks;
 using TrackableEntities.Patterns.EF6;
@@ -188,10 +188,10 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
                     INT_ALINEACIONCONTENIDO = 1
                 }
             };
-            SqlParameter[] parametros = new SqlParameter[2]
+            FbParameter[] parametros = new FbParameter[2]
             {
-                new SqlParameter("COB_IDCLIENTE", idCliente),
-                new SqlParameter("COB_IDLOCALCLIENTE", idLocalCliente)
+                new FbParameter("COB_IDCLIENTE", idCliente),
+                new FbParameter("COB_IDLOCALCLIENTE", idLocalCliente)
             };
 
             // Parameter values bind by name to :COB_IDCLIENTE and :COB_IDLOCALCLIENTE in the SQL

@@ -66,7 +66,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
             // A line matches when now lies inside its range, when both ends are the empty marker,
             // or when one end is the marker and the other end still admits now.
             var join = from hor in _context.Horarios
-                           join lho in _context.LHorarios on new { hor.HOR_ID, hor.HOR_IDLOCAL } equals new { lho.LHO_IDHORARIO, lho.LHO_IDLOCALHORARIO }                       
+                           join lho in _context.LHorarios on new { c1 = hor.HOR_ID, c2 = hor.HOR_IDLOCAL } equals new { c1 = lho.LHO_IDHORARIO, c2 = lho.LHO_IDLOCALHORARIO }                       
                                 where hor.HOR_ID == idHorario && hor.HOR_IDLOCAL == idLocalHorario 
                                     && (
                                             ( lho.LHO_DESDE <= DateTime.Now && lho.LHO_HASTA >= DateTime.Now )

@@ -358,22 +358,22 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
         {
             VistaDto vistaEnDocumentos = new VistaDto();
 
-            vistaEnDocumentos.Columnas.Add(new ColumnaDto() { Tipo = TipoColumna.Numero, Nombre = "Nº", HoraUtc = true, Desde = "p.Intervencion.Numero" });
+            vistaEnDocumentos.Columnas.Add(new ColumnaDto() { TipoCelda = TipoColumna.Numero, Nombre = "Nº", HoraUtc = true, Desde = "p.Intervencion.Numero" });
 
-            vistaEnDocumentos.Columnas.Add(new ColumnaDto() { Tipo = TipoColumna.FechaCorta, Nombre = "Fecha", HoraUtc = true, Desde = "p.Intervencion.Fecha" });
+            vistaEnDocumentos.Columnas.Add(new ColumnaDto() { TipoCelda = TipoColumna.FechaCorta, Nombre = "Fecha", HoraUtc = true, Desde = "p.Intervencion.Fecha" });
 
-            vistaEnDocumentos.Columnas.Add(new ColumnaDto() { Tipo = TipoColumna.Hora, Nombre = "Entrada", HoraUtc = true, Desde = "p.Intervencion.HoraLlegada" });
+            vistaEnDocumentos.Columnas.Add(new ColumnaDto() { TipoCelda = TipoColumna.Hora, Nombre = "Entrada", HoraUtc = true, Desde = "p.Intervencion.HoraLlegada" });
 
-            vistaEnDocumentos.Columnas.Add(new ColumnaDto() { Tipo = TipoColumna.Hora, Nombre = "Salida", HoraUtc = true, Desde = "p.Intervencion.HoraSalidaCliente" });
+            vistaEnDocumentos.Columnas.Add(new ColumnaDto() { TipoCelda = TipoColumna.Hora, Nombre = "Salida", HoraUtc = true, Desde = "p.Intervencion.HoraSalidaCliente" });
 
-            vistaEnDocumentos.Columnas.Add(new ColumnaDto() { Tipo = TipoColumna.HorasMinutos, Nombre = "Tiempo", HoraUtc = true, Desde = "p.Intervencion.CalcularTiempoReal()" });
+            vistaEnDocumentos.Columnas.Add(new ColumnaDto() { TipoCelda = TipoColumna.HorasMinutos, Nombre = "Tiempo", HoraUtc = true, Desde = "p.Intervencion.CalcularTiempoReal()" });
 
             //* tipo
-            vistaEnDocumentos.Columnas.Add(new ColumnaDto() { Tipo = TipoColumna.Texto, Nombre = "Tipo", HoraUtc = true, Orden = 0, Desde = "p.IntTipo.Descripcion", EsVisible = false });
+            vistaEnDocumentos.Columnas.Add(new ColumnaDto() { TipoCelda = TipoColumna.Texto, Nombre = "Tipo", HoraUtc = true, Orden = 0, Desde = "p.IntTipo.Descripcion", EsVisible = false });
 
             //* para borrado, generación de documentos y pdf
-            vistaEnDocumentos.Columnas.Add(new ColumnaDto() { Tipo = TipoColumna.Entero, Nombre = "id", HoraUtc = true, Orden = 0, Desde = "p.Id", EsVisible = false });
-            vistaEnDocumentos.Columnas.Add(new ColumnaDto() { Tipo = TipoColumna.Entero, Nombre = "idlocal", HoraUtc = true, Orden = 0, Desde = "p.IdLocal", EsVisible = false });
+            vistaEnDocumentos.Columnas.Add(new ColumnaDto() { TipoCelda = TipoColumna.Entero, Nombre = "id", HoraUtc = true, Orden = 0, Desde = "p.Id", EsVisible = false });
+            vistaEnDocumentos.Columnas.Add(new ColumnaDto() { TipoCelda = TipoColumna.Entero, Nombre = "idlocal", HoraUtc = true, Orden = 0, Desde = "p.IdLocal", EsVisible = false });
 
             vistaEnDocumentos.Orden = 5;
             vistaEnDocumentos.OrdenDireccion = "a";
@@ -398,7 +398,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
                     {
                         // Paging treats pageIndex as starting at 1. For example, pageIndex 3 with
                         // pageSize 20 skips 40 rows and returns rows 41 to 60.
-                        object registros = await query.Where(d => d.IdDocumento == id && d.IdLocalDocumento == idLocal && d.TipoDocumento == tipoDocumento)
+                        object registros = await query.Where(d => d.IdDocumento == id && d.IdLocalDocumento == idLocal && d.TipoDocumento == (int)tipoDocumento)
                         .Select(p => new
                         {
                         //* mostrars
@@ -406,8 +406,8 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
                             Fecha = p.Fecha,
                             Entrada = p.HoraLlegada,
                             Salida = p.HoraSalidaCliente,
-                            Tipo = p.IntTipo.Descripcion,
-                            Tiempo = p.CalcularTiempoReal(),
+                            Tipo = p.IntTipo.Nombre,
+                            Tiempo = p.HorasReales * 60 + p.MinutosReales,
 
                         //* valores privados
                         p.Id,
@@ -429,15 +429,15 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
         {
             VistaDto vistaCitasEnDocumentos = new VistaDto();
 
-            vistaCitasEnDocumentos.Columnas.Add(new ColumnaDto() { Tipo = TipoColumna.Numero, Nombre = "Nº", Desde = "p.Intervencion.Numero", HoraUtc = true });
-            vistaCitasEnDocumentos.Columnas.Add(new ColumnaDto() { Tipo = TipoColumna.FechaHora, Nombre = "Entrada", Desde = "p.Intervencion.HoraLlegada", HoraUtc = true });
-            vistaCitasEnDocumentos.Columnas.Add(new ColumnaDto() { Tipo = TipoColumna.FechaHora, Nombre = "Salida", Desde = "p.Intervencion.HoraSalidaCliente", HoraUtc = true });
-            vistaCitasEnDocumentos.Columnas.Add(new ColumnaDto() { Tipo = TipoColumna.Texto, Nombre = "Tipo", Desde = "p.Intervencion.ObservacionesPublicas", HoraUtc = true });
-            vistaCitasEnDocumentos.Columnas.Add(new ColumnaDto() { Tipo = TipoColumna.HorasMinutos, Nombre = "Tiempo", Desde = "p.Intervencion.CalcularTiempoReal()", Funcion = "sum" });
+            vistaCitasEnDocumentos.Columnas.Add(new ColumnaDto() { TipoCelda = TipoColumna.Numero, Nombre = "Nº", Desde = "p.Intervencion.Numero", HoraUtc = true });
+            vistaCitasEnDocumentos.Columnas.Add(new ColumnaDto() { TipoCelda = TipoColumna.FechaHora, Nombre = "Entrada", Desde = "p.Intervencion.HoraLlegada", HoraUtc = true });
+            vistaCitasEnDocumentos.Columnas.Add(new ColumnaDto() { TipoCelda = TipoColumna.FechaHora, Nombre = "Salida", Desde = "p.Intervencion.HoraSalidaCliente", HoraUtc = true });
+            vistaCitasEnDocumentos.Columnas.Add(new ColumnaDto() { TipoCelda = TipoColumna.Texto, Nombre = "Tipo", Desde = "p.Intervencion.ObservacionesPublicas", HoraUtc = true });
+            vistaCitasEnDocumentos.Columnas.Add(new ColumnaDto() { TipoCelda = TipoColumna.HorasMinutos, Nombre = "Tiempo", Desde = "p.Intervencion.CalcularTiempoReal()", Funcion = "sum" });
 
             //* para borrado, generación de documentos y pdf
-            vistaCitasEnDocumentos.Columnas.Add(new ColumnaDto() { Tipo = TipoColumna.Entero, Nombre = "id", HoraUtc = true, Orden = 0, Desde = "p.Id", EsVisible = false });
-            vistaCitasEnDocumentos.Columnas.Add(new ColumnaDto() { Tipo = TipoColumna.Entero, Nombre = "idlocal", HoraUtc = true, Orden = 0, Desde = "p.IdLocal", EsVisible = false });
+            vistaCitasEnDocumentos.Columnas.Add(new ColumnaDto() { TipoCelda = TipoColumna.Entero, Nombre = "id", HoraUtc = true, Orden = 0, Desde = "p.Id", EsVisible = false });
+            vistaCitasEnDocumentos.Columnas.Add(new ColumnaDto() { TipoCelda = TipoColumna.Entero, Nombre = "idlocal", HoraUtc = true, Orden = 0, Desde = "p.IdLocal", EsVisible = false });
 
             vistaCitasEnDocumentos.Orden = 3;
             vistaCitasEnDocumentos.OrdenDireccion = "a";
@@ -463,7 +463,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
                         // This reads Intervenciones directly instead of the query passed in. It
                         // returns every matching row at once, whatever pageIndex and pageSize are.
                         object registros = await _context.Intervenciones
-                        .Include(i => i.Direccion).Where(d => d.IdDocumento == id && d.IdLocalDocumento == idLocal && d.TipoDocumento == tipoDocumento && d.HoraLlegada != null)
+                        .Include(i => i.Direccion).Where(d => d.IdDocumento == id && d.IdLocalDocumento == idLocal && d.TipoDocumento == (int)tipoDocumento && d.HoraLlegada != null)
                         .Select(p => new
                         {
                         //* mostrars
@@ -472,7 +472,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
                             Entrada = p.HoraLlegada,
                             Salida = p.HoraSalidaCliente,
                             Tipo = p.ObservacionesPublicas,
-                            Tiempo = p.CalcularTiempoReal(),
+                            Tiempo = p.HorasReales * 60 + p.MinutosReales,
 
                         //* valores privados
                         p.Id,
@@ -491,14 +491,14 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
         {
             VistaDto vistaCitasCliente = new VistaDto();
 
-            vistaCitasCliente.Columnas.Add(new ColumnaDto() { Tipo = TipoColumna.FechaCorta, Nombre = "Fecha", HoraUtc = true, Desde = "p.Fecha" });
-            vistaCitasCliente.Columnas.Add(new ColumnaDto() { Tipo = TipoColumna.Hora, Nombre = "Entrada", HoraUtc = true, Desde = "p.HoraLlegada" });
-            vistaCitasCliente.Columnas.Add(new ColumnaDto() { Tipo = TipoColumna.Hora, Nombre = "Salida", HoraUtc = true, Desde = "p.HoraSalidaCliente" });
-            vistaCitasCliente.Columnas.Add(new ColumnaDto() { Tipo = TipoColumna.Texto, Nombre = "Dirección", HoraUtc = true, Desde = "p.Direccion.Denominacion" });
+            vistaCitasCliente.Columnas.Add(new ColumnaDto() { TipoCelda = TipoColumna.FechaCorta, Nombre = "Fecha", HoraUtc = true, Desde = "p.Fecha" });
+            vistaCitasCliente.Columnas.Add(new ColumnaDto() { TipoCelda = TipoColumna.Hora, Nombre = "Entrada", HoraUtc = true, Desde = "p.HoraLlegada" });
+            vistaCitasCliente.Columnas.Add(new ColumnaDto() { TipoCelda = TipoColumna.Hora, Nombre = "Salida", HoraUtc = true, Desde = "p.HoraSalidaCliente" });
+            vistaCitasCliente.Columnas.Add(new ColumnaDto() { TipoCelda = TipoColumna.Texto, Nombre = "Dirección", HoraUtc = true, Desde = "p.Direccion.Denominacion" });
 
             //* para borrado, generación de documentos y pdf
-            vistaCitasCliente.Columnas.Add(new ColumnaDto() { Tipo = TipoColumna.Entero, Nombre = "id", HoraUtc = true, Orden = 0, Desde = "p.Id", EsVisible = false });
-            vistaCitasCliente.Columnas.Add(new ColumnaDto() { Tipo = TipoColumna.Entero, Nombre = "idlocal", HoraUtc = true, Orden = 0, Desde = "p.IdLocal", EsVisible = false });
+            vistaCitasCliente.Columnas.Add(new ColumnaDto() { TipoCelda = TipoColumna.Entero, Nombre = "id", HoraUtc = true, Orden = 0, Desde = "p.Id", EsVisible = false });
+            vistaCitasCliente.Columnas.Add(new ColumnaDto() { TipoCelda = TipoColumna.Entero, Nombre = "idlocal", HoraUtc = true, Orden = 0, Desde = "p.IdLocal", EsVisible = false });
 
             vistaCitasCliente.Orden = 0;
             vistaCitasCliente.OrdenDireccion = "a";

@@ -23,9 +23,9 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
 
         public async Task<Letra> GetLetra(string serie, int idLocal)
         {
-            // Returns only a letter not yet used. Two unused letters with the same series and shop
+            // Returns only an active letter. Two active letters with the same series and shop
             // make SingleOrDefault throw.
-            var fechaVencimiento = await _context.Letras.SingleOrDefaultAsync(t => t.Serie == serie && t.IdLocal == idLocal && t.Utilizada == "N");
+            var fechaVencimiento = await _context.Letras.SingleOrDefaultAsync(t => t.Serie == serie && t.IdLocal == idLocal && t.Activa == "S");
             return fechaVencimiento;
         }
 
@@ -44,14 +44,14 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
         {
             // Expects at most one default customer letter per shop; more than one throws, none
             // returns null.
-            var fechaVencimiento = await _context.Letras.SingleOrDefaultAsync(t => t.IdLocal == idLocal && t.EsClienteDefecto == "S");
+            var fechaVencimiento = await _context.Letras.SingleOrDefaultAsync(t => t.IdLocal == idLocal && t.DefectoCliente == "S");
             return fechaVencimiento;
         }
 
         public async Task<Letra> GetLetraProveedorDefecto(int idLocal)
         {
             // Same rule as the customer default: at most one default supplier letter per shop.
-            var fechaVencimiento = await _context.Letras.SingleOrDefaultAsync(t => t.IdLocal == idLocal && t.EsProveedorDefecto == "S");
+            var fechaVencimiento = await _context.Letras.SingleOrDefaultAsync(t => t.IdLocal == idLocal && t.DefectoProveedor == "S");
             return fechaVencimiento;
         }
     }

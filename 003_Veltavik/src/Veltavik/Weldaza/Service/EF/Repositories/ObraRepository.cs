@@ -25,7 +25,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
         {
             // Matches sites by client and client location, and returns an empty list when none
             // match.
-            return await this.GetAllIQueryable().Where(o => o.OO_CODI == idCliente && o.OO_CODILOCAL == idLocalCliente).ToListAsync();
+            return await _context.Obras.Where(o => o.OBR_IDCLIENTE == idCliente && o.OBR_IDLOCALCLIENTE == idLocalCliente).ToListAsync();
         }
 
         public async Task<OBRA> GetObraById(int id, int idLocal)

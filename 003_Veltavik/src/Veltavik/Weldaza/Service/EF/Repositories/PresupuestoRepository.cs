@@ -175,7 +175,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
 
             // Pending mode changes only the column layout. TipoDoc is set to the plain quote type
             // in both cases.
-            if (filtro.Pendientes) vista = new VistaDto(TipoDocumento.PresupuestoPendiente);
+            if (filtro.Pendientes == TipoCheck.TcSi.ToString()) vista = new VistaDto(TipoDocumento.PresupuestoPendiente);
             else vista = new VistaDto(TipoDocumento.Presupuesto);
             vista.TipoDoc = TipoDocumento.Presupuesto;
             columnas = vista.Columnas;
@@ -191,7 +191,7 @@ left outer join VP_VENDEDOR v1 on v1.ID = t.ID_VENDEDOR
 WHERE 1 = 1 and t.ID_LOCAL in (select Id from ACL_UTIL_LOCAL where ID_USUARIO = 1)";
                                     // Restricts the list to quotes flagged as automatically
                                     // pending.
-                                    if (filtro.Pendientes) query += @" AND t.PENDIENTE_AUTO = 1";
+                                    if (filtro.Pendientes == TipoCheck.TcSi.ToString()) query += @" AND t.PENDIENTE_AUTO = 1";
                                     // ID breaks ties so quotes sharing a date keep a fixed order,
                                     // newest first.
                                     query += @" ORDER BY t.FECHA DESC, t.ID DESC";

@@ -28,7 +28,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
 
         public async Task<IEnumerable<REPARACION_ESTADO>> GetReparacionesEstado()
         {
-            return await _context.EstadosReparacion.OrderBy(r => new {r.EST_ORDEN, r.EST_ID}).ToListAsync();
+            return await _context.EstadosReparacion.OrderBy(r => r.EST_ORDEN).ThenBy(r => r.EST_ID).ToListAsync();
         }
 
         public async Task<REPARACION_ESTADO> GetReparacionEstado(int id)

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Linq.Dynamic.Core;
 using System.Text;
 using System.Reflection;
-using Veltavik.Weldaza.Dominio.Models.Entities;
+using Veltavik.Weldaza.Dominio.Models;
 
 namespace Veltavik.Weldaza.Service.EF.RepositoryExtensions
 {

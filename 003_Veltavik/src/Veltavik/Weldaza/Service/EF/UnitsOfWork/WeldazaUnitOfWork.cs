@@ -95,6 +95,7 @@ namespace Veltavik.Weldaza.Service.EF.UnitsOfWork
         private readonly IFichajeAusenciaRepository _fichajeAusenciaRepository;
         private readonly IMaquinaCesionRepository _maquinaCesionRepository;
         private readonly IMaquinaIncidenciaRepository _maquinaIncidenciaRepository;
+        private readonly IControlActualizacionesRepository _controlActualizacionesRepository;
 
         /// <summary>
         /// The context is converted with "as", not a cast. If the IWeldazaContext implementation
@@ -144,7 +145,8 @@ namespace Veltavik.Weldaza.Service.EF.UnitsOfWork
             ITipoAusenciaRepository tipoAusenciaRepository, ITipoDevolucionRepository tipoDevolucionRepository,
             ILRutaRepository lRutaRepository, IDtosSeccionFamiliaRepository dtosSeccionFamiliaRepository,
             IObraRepository obraRepository, IFichajeAusenciaRepository fichajeAusenciaRepository, 
-            IMaquinaCesionRepository maquinaCesionRepository, IMaquinaIncidenciaRepository maquinaIncidenciaRepository) : base(context as System.Data.Entity.DbContext)
+            IMaquinaCesionRepository maquinaCesionRepository, IMaquinaIncidenciaRepository maquinaIncidenciaRepository,
+            IControlActualizacionesRepository controlActualizacionesRepository) : base(context as System.Data.Entity.DbContext)
         {
             // Assignments are matched by name, not by parameter position. The parameter list, the
             // field list and this block each use a slightly different order (paisRepository,
@@ -224,6 +226,7 @@ namespace Veltavik.Weldaza.Service.EF.UnitsOfWork
             this._fichajeAusenciaRepository = fichajeAusenciaRepository;
             this._maquinaCesionRepository = maquinaCesionRepository;
             this._maquinaIncidenciaRepository = maquinaIncidenciaRepository;
+            this._controlActualizacionesRepository = controlActualizacionesRepository;
         }
         /// <summary>
         /// Funcion que devuelve la conexion Actual, este utilizado por la proyeccion de firebird del tarifador.
@@ -616,6 +619,11 @@ namespace Veltavik.Weldaza.Service.EF.UnitsOfWork
         public IMaquinaIncidenciaRepository MaquinaIncidenciaRepository
         {
             get { return _maquinaIncidenciaRepository; }
+        }
+
+        public IControlActualizacionesRepository ControlActualizacionesRepository
+        {
+            get { return _controlActualizacionesRepository; }
         }
 
         /// <summary>

@@ -105,5 +105,6 @@ namespace Veltavik.Weldaza.Service.Persistence.UnitsOfWork
         IFichajeAusenciaRepository FichajeAusenciaRepository { get; }
         IMaquinaCesionRepository MaquinaCesionRepository { get; }
         IMaquinaIncidenciaRepository MaquinaIncidenciaRepository { get; }
+        IControlActualizacionesRepository ControlActualizacionesRepository { get; }
     }
 }
