@@ -49,14 +49,14 @@ else
   fdb="$(grep -E "^[[:space:]]*$alias_name[[:space:]]*=" "$conf" | head -1 | sed -E 's/^[^=]*=[[:space:]]*//; s/[[:space:]]*$//')"
 fi
 
-isql() { isql-fb -q -user sysdba -password "$pw" "$@"; }
+isql() { isql-fb -q -ch UTF8 -user sysdba -password "$pw" "$@"; }
 db="localhost:$alias_name"
 
 # A database counts as loaded when seed.sql ran to its end (it inserts PARAMETRO row 1 last of all its rows).
 loaded() {
   [ -f "$fdb" ] || return 1
   local n
-  n=$(printf 'SET HEADING OFF;\nSELECT COUNT(*) FROM "PARAMETRO" WHERE "PAR_ID" = 1;\n' | isql "$db" 2>/dev/null | tr -d '[:space:]') || return 1
+  n=$(printf 'SET HEADING OFF;\nSELECT COUNT(*) FROM "PARAMETROS" WHERE "PAR_ID" = 1;\n' | isql "$db" 2>/dev/null | tr -d '[:space:]') || return 1
   [ "$n" = "1" ]
 }
 
@@ -74,7 +74,7 @@ fi
 printf "CREATE DATABASE '%s' USER 'SYSDBA' PASSWORD '%s' PAGE_SIZE 16384 DEFAULT CHARACTER SET ISO8859_1;\n" "$db" "$pw" \
   | isql-fb -q
 
-# 5. Load the scripts; stop at the first error.
+# 5. Load the scripts (UTF-8 text; the server stores it as ISO8859_1); stop at the first error.
 for f in schema.sql procedures.sql views.sql seed.sql; do
   out=$(isql -bail -i "$here/$f" "$db" 2>&1) || { echo "$out" >&2; echo "db/setup.sh: loading $f failed" >&2; exit 1; }
   if echo "$out" | grep -q 'Statement failed\|SQLSTATE'; then echo "$out" >&2; echo "db/setup.sh: loading $f failed" >&2; exit 1; fi

@@ -53,7 +53,6 @@ http {
       include /etc/nginx/fastcgi_params;
       fastcgi_param PATH_INFO "";
       fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
-      fastcgi_param HTTPS on;
       fastcgi_pass 127.0.0.1:$FCGI_PORT;
     }
   }

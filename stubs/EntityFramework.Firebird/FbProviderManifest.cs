@@ -115,7 +115,7 @@ namespace EntityFramework.Firebird
             return true;
         }
 
-        private TypeUsage Store(string name, params Facet[] ignored)
+        private TypeUsage Store(string name)
         {
             return TypeUsage.CreateDefaultTypeUsage(StoreTypeNameToStorePrimitiveType[name]);
         }

@@ -91,10 +91,11 @@ namespace EntityFramework.Firebird
             return ToSql(s, false);
         }
 
-        private Rec TargetRow(DbExpressionBinding target, bool qualify)
+        private static Rec TargetRow(DbExpressionBinding target)
         {
             var set = ((DbScanExpression)target.Expression).Target;
             var rec = new Rec();
+            // DML statements name the columns without an alias
             foreach (var p in set.ElementType.Members.OfType<EdmProperty>())
                 rec.Add(p.Name, new Sc(Q(p.Name)));
             return rec;
@@ -104,7 +105,7 @@ namespace EntityFramework.Firebird
         {
             _dml = true;
             var table = TableName(((DbScanExpression)t.Target.Expression).Target);
-            _vars[t.Target.VariableName] = TargetRow(t.Target, false);
+            _vars[t.Target.VariableName] = TargetRow(t.Target);
             var sb = new StringBuilder("INSERT INTO " + table);
             if (t.SetClauses.Count == 0)
                 sb.Append(" DEFAULT VALUES");
@@ -127,7 +128,7 @@ namespace EntityFramework.Firebird
         {
             _dml = true;
             var set = ((DbScanExpression)t.Target.Expression).Target;
-            _vars[t.Target.VariableName] = TargetRow(t.Target, false);
+            _vars[t.Target.VariableName] = TargetRow(t.Target);
             var sb = new StringBuilder("UPDATE " + TableName(set) + " SET ");
             if (t.SetClauses.Count == 0)
             {
@@ -147,7 +148,7 @@ namespace EntityFramework.Firebird
         {
             _dml = true;
             var set = ((DbScanExpression)t.Target.Expression).Target;
-            _vars[t.Target.VariableName] = TargetRow(t.Target, false);
+            _vars[t.Target.VariableName] = TargetRow(t.Target);
             var sb = new StringBuilder("DELETE FROM " + TableName(set));
             if (t.Predicate != null) sb.Append(" WHERE ").Append(S(t.Predicate));
             return sb.ToString();
@@ -391,6 +392,7 @@ namespace EntityFramework.Firebird
 
         public override object Visit(DbLimitExpression e)
         {
+            if (e.WithTies) throw new NotSupportedException("Firebird provider: TOP ... WITH TIES is not available in Firebird 3.");
             var s = Rel(e.Argument);
             if (s.First != null) s = Wrap(s);
             s.First = S(e.Limit);
@@ -615,6 +617,12 @@ namespace EntityFramework.Firebird
             var value = e.Value;
             var p = AddParam(value);
             if (_dml) return new Sc(p);
+            if (value is decimal dec)
+            {
+                // keep the constant's own decimals (at least the default scale of 4)
+                int scale = Math.Min(18, Math.Max(4, (decimal.GetBits(dec)[3] >> 16) & 0xFF));
+                return new Sc("CAST(" + p + " AS NUMERIC(18," + scale.ToString(CultureInfo.InvariantCulture) + "))");
+            }
             int? len = value is string str ? str.Length : (int?)null;
             return new Sc("CAST(" + p + " AS " + SqlType(e.ResultType, len) + ")");
         }

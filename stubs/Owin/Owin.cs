@@ -13,9 +13,6 @@ namespace Owin
     {
         /// <summary>Adds a middleware: a type derived from OwinMiddleware, built with (next, args...).</summary>
         IAppBuilder Use(object middleware, params object[] args);
-
-        /// <summary>Values shared by the builder and the middleware at start-up.</summary>
-        IDictionary<string, object> Properties { get; }
     }
 }
 
@@ -60,17 +57,6 @@ namespace Microsoft.Owin
             get { return !string.IsNullOrEmpty(_value); }
         }
 
-        public bool StartsWithSegments(PathString other)
-        {
-            var value1 = Value ?? string.Empty;
-            var value2 = other.Value ?? string.Empty;
-            if (value1.StartsWith(value2, StringComparison.OrdinalIgnoreCase))
-            {
-                return value1.Length == value2.Length || value1[value2.Length] == '/';
-            }
-            return false;
-        }
-
         public bool Equals(PathString other)
         {
             return string.Equals(_value ?? string.Empty, other._value ?? string.Empty, StringComparison.OrdinalIgnoreCase);
@@ -106,13 +92,6 @@ namespace Microsoft.Owin
     public class AppBuilder : global::Owin.IAppBuilder
     {
         private readonly List<Tuple<Type, object[]>> _middleware = new List<Tuple<Type, object[]>>();
-        private readonly Dictionary<string, object> _properties = new Dictionary<string, object>(StringComparer.Ordinal);
-
-        public IDictionary<string, object> Properties
-        {
-            get { return _properties; }
-        }
-
         public global::Owin.IAppBuilder Use(object middleware, params object[] args)
         {
             var type = middleware as Type;

@@ -84,8 +84,6 @@ namespace Microsoft.Owin
         new string this[string key] { get; set; }
 
         void Set(string key, string value);
-
-        void Append(string key, string value);
     }
 
     /// <summary>Read-only name/values pairs (form fields, headers).</summary>
@@ -95,8 +93,6 @@ namespace Microsoft.Owin
         string this[string key] { get; }
 
         string Get(string key);
-
-        IList<string> GetValues(string key);
     }
 
     public interface IFormCollection : IReadableStringCollection
@@ -121,12 +117,6 @@ namespace Microsoft.Owin
         {
             string[] values;
             return Store.TryGetValue(key, out values) && values != null ? string.Join(",", values) : null;
-        }
-
-        public IList<string> GetValues(string key)
-        {
-            string[] values;
-            return Store.TryGetValue(key, out values) ? values : null;
         }
 
         public IEnumerator<KeyValuePair<string, string[]>> GetEnumerator()
@@ -178,24 +168,10 @@ namespace Microsoft.Owin
             return _store.TryGetValue(key, out values) && values != null ? string.Join(",", values) : null;
         }
 
-        public IList<string> GetValues(string key)
-        {
-            string[] values;
-            return _store.TryGetValue(key, out values) ? values : null;
-        }
-
         public void Set(string key, string value)
         {
             if (value == null) _store.Remove(key);
             else _store[key] = new[] { value };
-        }
-
-        public void Append(string key, string value)
-        {
-            string[] values;
-            _store[key] = _store.TryGetValue(key, out values) && values != null
-                ? values.Concat(new[] { value }).ToArray()
-                : new[] { value };
         }
 
         public ICollection<string> Keys

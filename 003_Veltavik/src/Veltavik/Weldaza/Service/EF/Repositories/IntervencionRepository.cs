@@ -468,7 +468,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
                         {
                         //* mostrars
                         Intervencion = p.Numero,
-                            Direccion = p.Direccion.Denominacion,
+                            Direccion = p.Direccion.Domicilio,
                             Entrada = p.HoraLlegada,
                             Salida = p.HoraSalidaCliente,
                             Tipo = p.ObservacionesPublicas,
@@ -530,7 +530,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
                         p.Fecha,
                         Entrada = p.HoraLlegada,
                         Salida = p.HoraSalidaCliente,
-                            Direccion = p.Direccion.Denominacion,
+                            Direccion = p.Direccion.Domicilio,
 
                         //* valores privados
                         p.Id,

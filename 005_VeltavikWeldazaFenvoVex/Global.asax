@@ -1,1 +1,0 @@
-<%@ Application Inherits="Veltavik.Weldaza.FenvoVex.Global" Language="C#" %>
