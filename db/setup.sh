@@ -52,7 +52,7 @@ fi
 isql() { isql-fb -q -ch UTF8 -user sysdba -password "$pw" "$@"; }
 db="localhost:$alias_name"
 
-# A database counts as loaded when seed.sql ran to its end (it inserts PARAMETRO row 1 last of all its rows).
+# A database counts as loaded when seed.sql ran to its end (it inserts PARAMETROS row 1 last of all its rows).
 loaded() {
   [ -f "$fdb" ] || return 1
   local n

@@ -157,7 +157,7 @@ namespace Veltavik.Weldaza.Service.EF.Contexts
         public virtual IDbSet<TIPOMOTIVODESCARTE> TiposMotivoDescarte { get; set; }
         public virtual IDbSet<TRASPASO> Traspasos { get; set; }
         public virtual IDbSet<WebApi> WebsApi { get; set; }
-        public virtual IDbSet<Dominio.Models.ZONA> Zonas { get; set; }
+        public virtual IDbSet<ZONA> Zonas { get; set; }
         public virtual IDbSet<Temporada> Temporadas { get; set; }
         public virtual IDbSet<ControlActualizaciones> ControlesActualizaciones { get; set; }
         public virtual IDbSet<PedidoCl> PedidosCl { get; set; }

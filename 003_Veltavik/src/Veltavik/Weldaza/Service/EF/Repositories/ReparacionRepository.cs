@@ -141,9 +141,9 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
             };
             List<ColumnaDto> columnasTextos = new List<ColumnaDto>
                 {
-                    Reparacion.GetColumna(r => r.Serie),
-                    Reparacion.GetColumna(r => r.IdModelo),
-                    Reparacion.GetColumna(r => r.Averia)
+                    new ColumnaDto { TipoCelda = TipoColumna.Texto, Nombre = "Serie", Desde = "Serie" },
+                    new ColumnaDto { TipoCelda = TipoColumna.Entero, Nombre = "IdModelo", Desde = "IdModelo" },
+                    new ColumnaDto { TipoCelda = TipoColumna.Texto, Nombre = "Averia", Desde = "Averia" }
                 };
             vistaTextos.IdLocalAlPrincipio = true;
 
