@@ -218,9 +218,9 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 return null;
             }
 
-            // Images are read from a folder per database alias. For example, alias X and photo
-            // a.jpg give C:\Imagenes\X\a.jpg.
-            var ruta = "C:\\Imagenes\\" + _unitOfWork.GetAlias() + "\\" + articulo.NombreFoto;
+            // Images are read from a folder per database alias under the CarpetaImagenes setting
+            // (C:\Imagenes when unset). For example, alias X and photo a.jpg give C:\Imagenes\X\a.jpg.
+            var ruta = (System.Configuration.ConfigurationManager.AppSettings["CarpetaImagenes"] ?? "C:\\Imagenes") + "\\" + _unitOfWork.GetAlias() + "\\" + articulo.NombreFoto;
             if (!File.Exists(ruta))
             {
                 return null;

@@ -148,18 +148,12 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
                            where lac.IdArticulo == art.Id && lac.IdCliente == filtro.IdCliente && lac.IdLocalCliente == filtro.IdLocalCliente
                            select new { acl.Fecha, lac.Cantidad }
                 let disponible = _context.LoteProveedores.Where(lot => lot.IdArticulo == art.Id && lot.Activo == "S").Sum(lot => (decimal?)lot.Stock) ?? 0
-                let pedido = (from lpp in _context.LPedidosPv
-                              where lpp.IdArticuloMaster == art.Id &&
-                                  (((lpp.Unidades > 0 ? lpp.Unidades : 0) - (lpp.UnidadesServidas > 0 ? lpp.UnidadesServidas : 0)) >
-                                  ((lpp.Unidades < 0 ? lpp.Unidades : 0) - (lpp.UnidadesServidas < 0 ? lpp.UnidadesServidas : 0)))
-                              select (decimal?)((((lpp.Unidades > 0 ? lpp.Unidades : 0) - (lpp.UnidadesServidas > 0 ? lpp.UnidadesServidas : 0))) +
-                                  ((lpp.Unidades < 0 ? lpp.Unidades : 0) - (lpp.UnidadesServidas < 0 ? lpp.UnidadesServidas : 0)))).Sum() ?? 0
-                let reservado = (from lpp in _context.LPedidosCl
-                                 where lpp.IdArticuloMaster == art.Id &&
-                                     (((lpp.Unidades > 0 ? lpp.Unidades : 0) - (lpp.UnidadesServidas > 0 ? lpp.UnidadesServidas : 0)) >
-                                     ((lpp.Unidades < 0 ? lpp.Unidades : 0) - (lpp.UnidadesServidas < 0 ? lpp.UnidadesServidas : 0)))
-                                 select (decimal?)((((lpp.Unidades > 0 ? lpp.Unidades : 0) - (lpp.UnidadesServidas > 0 ? lpp.UnidadesServidas : 0))) +
-                                     ((lpp.Unidades < 0 ? lpp.Unidades : 0) - (lpp.UnidadesServidas < 0 ? lpp.UnidadesServidas : 0)))).Sum() ?? 0
+                // What is still to serve of the order lines not yet served in full (as Vista
+                // reckons it): supplier orders are on order, customer orders reserved.
+                let pedido = _context.LPedidosPv.Where(lpp => lpp.IdArticuloMaster == art.Id && (lpp.Unidades > 0 ? lpp.Unidades : -lpp.Unidades) > (lpp.UnidadesServidas > 0 ? lpp.UnidadesServidas : -lpp.UnidadesServidas))
+                    .Sum(lpp => (decimal?)(lpp.Unidades - lpp.UnidadesServidas)) ?? 0
+                let reservado = _context.LPedidosCl.Where(lpp => lpp.IdArticuloMaster == art.Id && (lpp.Unidades > 0 ? lpp.Unidades : -lpp.Unidades) > (lpp.UnidadesServidas > 0 ? lpp.UnidadesServidas : -lpp.UnidadesServidas))
+                    .Sum(lpp => (decimal?)(lpp.Unidades - lpp.UnidadesServidas)) ?? 0
                 select new
                 {
                     art,
