@@ -137,6 +137,7 @@ namespace Veltavik.Weldaza.FenvoVex
             container.Register<IFichajeAusenciaRepository, FichajeAusenciaRepository>(Lifestyle.Scoped);
             container.Register<IMaquinaCesionRepository, MaquinaCesionRepository>(Lifestyle.Scoped);
             container.Register<IMaquinaIncidenciaRepository, MaquinaIncidenciaRepository>(Lifestyle.Scoped);
+            container.Register<IControlActualizacionesRepository, ControlActualizacionesRepository>(Lifestyle.Scoped);
         }
     }
 }
