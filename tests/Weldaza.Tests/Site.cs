@@ -26,10 +26,10 @@ namespace Weldaza.Tests
 
         public Site()
         {
-            ServicePointManager.ServerCertificateValidationCallback = (s, c, ch, e) => true;
-            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             Script("--detach");
-            Http = new HttpClient { BaseAddress = new Uri("https://127.0.0.1:18443/"), Timeout = TimeSpan.FromMinutes(2) };
+            // The start command serves HTTPS with a self-signed certificate made at start.
+            var handler = new HttpClientHandler { ServerCertificateCustomValidationCallback = (m, c, ch, e) => true };
+            Http = new HttpClient(handler) { BaseAddress = new Uri("https://127.0.0.1:18443/"), Timeout = TimeSpan.FromMinutes(2) };
             var limite = DateTime.Now.AddMinutes(3);
             while (true)
             {
