@@ -210,15 +210,17 @@ namespace Veltavik.Weldaza.Dominio.Models
     }
 
     /// <summary>
-    /// Document kind carried in characters 3-4 of a document's EAN-128; delivery notes print "03".
+    /// Document kind carried in characters 3-4 of a document's EAN-128 ("02" reservation, "03" customer
+    /// delivery note, "06" transfer, "09" supplier delivery note, as AlmacenService reads them; no code
+    /// gives the production order's number, so it simply follows the supplier delivery note).
     /// </summary>
     public enum TipoDocEan128
     {
         AlbaranCli = 3,
-        AlbaranProv,
+        AlbaranProv = 9,
         OrdenFabricacion,
-        Reserva,
-        Traspaso
+        Reserva = 2,
+        Traspaso = 6
     }
 
     /// <summary>

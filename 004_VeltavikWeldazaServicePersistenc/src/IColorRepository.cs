@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Veltavik.Weldaza.Dominio.Models.Entities;
@@ -13,5 +14,6 @@ namespace Veltavik.Weldaza.Service.Persistence.Repositories
     Task<IEnumerable<Color>> GetColores();
     Task<Color> GetColor(int id, int idLocal);
     Task<bool> DeleteColor(int id, int idLocal);
+    Task<IEnumerable<(int IdWeldaza, int IdPrestashop, string NombreWeb, DateTime FechaModificacion)>> ListaColoresWebServiceLocales();
   }
 }

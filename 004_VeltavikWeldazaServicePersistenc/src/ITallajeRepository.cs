@@ -1,5 +1,6 @@
 namespace Veltavik.Weldaza.Service.Persistence.Repositories
 {
+    using System;
     using System.Collections.Generic;
     using System.Threading.Tasks;
     using TrackableEntities.Patterns;
@@ -13,5 +14,6 @@ namespace Veltavik.Weldaza.Service.Persistence.Repositories
         Task<IEnumerable<Tallaje>> GetTallajes();
         Task<Tallaje> GetTallaje(int id, int idLocal);
         Task<bool> DeleteTallaje(int id, int idLocal);
+        Task<IEnumerable<(int IdWeldaza, int IdPrestashop, string NombreTalla, DateTime Fecha)>> GetTallajeIntPrestashop(int idPaginaWeb);
     }
 }

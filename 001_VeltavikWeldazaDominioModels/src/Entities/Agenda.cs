@@ -28,6 +28,7 @@ namespace Veltavik.Weldaza.Dominio.Models.Entities
         public Agenda()
         {
             AgendaEmpleados = new ChangeTrackingCollection<AgendaEmpleado>();
+            AlarmaEstaHabilitada = false;
         }
 
         public string Descripcion

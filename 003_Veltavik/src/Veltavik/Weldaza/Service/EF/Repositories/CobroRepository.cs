@@ -119,7 +119,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
         {
             VistaDto cobrosPendientes = new VistaDto
             {
-                Sql = "SELECT COB_ID, COB_IDLOCAL, COB_FECHA, COB_FECHAVENCIMIENTO, COB_NUMEROFACTURA, COB_TIPODOCUMENTO, COB_PENDIENTE, COB_IMPORTE, COB_FRA_IDNUMSERIE, COB_ASIENTO FROM COBRO WHERE COB_IDCLIENTE = :COB_IDCLIENTE AND COB_IDLOCALCLIENTE = :COB_IDLOCALCLIENTE AND COB_PENDIENTE > 0",
+                Sql = "SELECT COB_ID, COB_IDLOCAL, COB_FECHA, COB_FECHAVENCIMIENTO, COB_NUMEROFACTURA, COB_TIPODOCUMENTO, COB_PENDIENTE, COB_IMPORTE, COB_FRA_IDNUMSERIE, COB_ASIENTO FROM COBRO WHERE COB_IDCLIENTE = @COB_IDCLIENTE AND COB_IDLOCALCLIENTE = @COB_IDLOCALCLIENTE AND COB_PENDIENTE > 0",
                 VDE_IDNUMSERIE = 1,
                 VDE_ID = 1
             };
@@ -194,7 +194,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
                 new FbParameter("COB_IDLOCALCLIENTE", idLocalCliente)
             };
 
-            // Parameter values bind by name to :COB_IDCLIENTE and :COB_IDLOCALCLIENTE in the SQL
+            // Parameter values bind by name to @COB_IDCLIENTE and @COB_IDLOCALCLIENTE in the SQL
             // text, so renaming either side breaks the query.
             var cobros = await _context.Database.SqlQuery<object>(cobrosPendientes.Sql, parametros).ToListAsync();
             return new

@@ -1,4 +1,6 @@
+using System;
 using System.Data.Entity;
+using System.Linq;
 using Veltavik.Weldaza.Dominio.Models.Entities;
 using Veltavik.Weldaza.Service.EF.Contexts;
 using TrackableEntities.Patterns.EF6;
@@ -38,6 +40,19 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
                 return false;
             ApplyDelete(color);
             return true;
+        }
+        /// <summary>
+        /// Colours already linked to the shop (WEB_API rows of master 6), with the shop id, the
+        /// colour's web name and its last modification date.
+        /// </summary>
+        public async Task<IEnumerable<(int IdWeldaza, int IdPrestashop, string NombreWeb, DateTime FechaModificacion)>> ListaColoresWebServiceLocales()
+        {
+            var colores = await (from col in _context.Colores
+                                 join wea in _context.WebsApi on col.Id equals wea.IdWeldaza
+                                 where wea.Maestro == 6
+                                 select new { col.Id, wea.IdPrestashop, col.NombreWeb, col.FechaModificacion }).ToListAsync();
+
+            return colores.Select(c => (c.Id, c.IdPrestashop, c.NombreWeb, c.FechaModificacion)).ToList();
         }
 
     }

@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Data.Entity;
+using System.Linq;
 using System.Threading.Tasks;
 using Veltavik.Weldaza.Dominio.Models.Entities;
 using Veltavik.Weldaza.Service.EF.Contexts;
@@ -37,6 +39,20 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
             // Only marks the entity as deleted; it is removed when the context is saved.
             ApplyDelete(tallaje);
             return true;
+        }
+
+        /// <summary>
+        /// Size sets already linked to the shop of the given web page (WEB_API rows of master 7),
+        /// with the shop id, the set's name and its last modification date.
+        /// </summary>
+        public async Task<IEnumerable<(int IdWeldaza, int IdPrestashop, string NombreTalla, DateTime Fecha)>> GetTallajeIntPrestashop(int idPaginaWeb)
+        {
+            var tallajes = await (from tal in _context.Tallajes
+                                  join wea in _context.WebsApi on tal.Id equals wea.IdWeldaza
+                                  where wea.IdPaginaWeb == idPaginaWeb && wea.Maestro == 7
+                                  select new { tal.Id, wea.IdPrestashop, tal.Nombre, tal.FechaModificacion }).ToListAsync();
+
+            return tallajes.Select(t => (t.Id, t.IdPrestashop, t.Nombre, t.FechaModificacion)).ToList();
         }
     }
 }
