@@ -62,6 +62,8 @@ cd "$site"
 MONO_IOMAP=all nohup fastcgi-mono-server4 /applications=/:"$site" /socket=tcp:127.0.0.1:$FCGI_PORT \
   > "$run/fastcgi.log" 2>&1 &
 echo $! > "$run/fastcgi.pid"
+# Wait (up to two minutes) until fastcgi-mono-server4 listens, so that the first request does not get a 502.
+for _ in $(seq 240); do (exec 3<>"/dev/tcp/127.0.0.1/$FCGI_PORT") 2>/dev/null && break; sleep 0.5; done
 nginx -c "$run/nginx.conf"
 echo "Serving https://127.0.0.1:$PORT/  (API document: https://127.0.0.1:$PORT/swagger/docs/v1)"
 if [ "${1:-}" = "--detach" ]; then exit 0; fi
