@@ -126,6 +126,7 @@ namespace Veltavik.Weldaza.Dominio.Models.Entities
             linea.AddArticulo(articuloNuevo, tasaIva, vendedor, cantidad, precio, descuento);
             linea.IdCreador = idEmpleado;
             linea.IdModificador = idEmpleado;
+            linea.IdLocal = IdLocal;
             linea.Presupuesto = this;
             // The position is the count before adding, which makes it zero-based. For example,
             // with 3 lines already present the new one gets 3. Deleted lines stay in the list and

@@ -787,6 +787,9 @@ namespace Veltavik.Weldaza.Service.Application.Services
 
             clienteNuevo.IdCreador = idEmpleado;
             clienteNuevo.IdModificador = idEmpleado;
+            // IdLocal is part of the key and is not generated (ClienteMap): the customer belongs to the
+            // branch the employee works at, as new repairs and appointments do.
+            clienteNuevo.IdLocal = (await _unitOfWork.EmpleadoRepository.GetEmpleado(idEmpleado)).IdLocalTrabajo;
 
             if (clienteDto.Actividad != null && clienteDto.Actividad.Id != 0)
             {
@@ -835,6 +838,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
             direccionNueva.Fax = clienteDto.Direccion.Fax;
             direccionNueva.IdCreador = idEmpleado;
             direccionNueva.IdModificador = idEmpleado;
+            direccionNueva.IdLocal = clienteNuevo.IdLocal;
             direccionNueva.Provincia = provincia;
             direccionNueva.Cliente = clienteNuevo;
             clienteNuevo.Direcciones.Add(direccionNueva);

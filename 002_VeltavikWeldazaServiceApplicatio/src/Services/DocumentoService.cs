@@ -672,6 +672,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
         {
             var presupuesto = new Presupuesto();
             presupuesto.IniciarPropiedades();
+            presupuesto.IdLocal = presupuesto.IdLocalOrigen;
 
             presupuesto.Cliente = cliente;
             presupuesto.IdClienteLse = cliente.Id;

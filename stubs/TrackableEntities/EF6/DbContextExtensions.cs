@@ -31,6 +31,30 @@ namespace TrackableEntities.EF6
                     entry.State = EntityState.Added;
             }
 
+            // An entity new to the context (Added there now), left Unchanged in a collection of an
+            // Added entity, is new with it: the services that create a customer add its new addresses to
+            // Cliente.Direcciones and mark only the customer Added.
+            for (bool otra = true; otra; )
+            {
+                otra = false;
+                foreach (ITrackable entity in graph)
+                {
+                    if (entity.TrackingState != TrackingState.Added) continue;
+                    foreach (var property in DbContextTracking.NavigationProperties(context, entity.GetType()))
+                    {
+                        if (!(property.GetValue(entity, null) is IEnumerable<ITrackable> children)) continue;
+                        foreach (ITrackable child in children)
+                        {
+                            if (child.TrackingState == TrackingState.Unchanged && context.Entry(child).State == EntityState.Added)
+                            {
+                                child.TrackingState = TrackingState.Added;
+                                otra = true;
+                            }
+                        }
+                    }
+                }
+            }
+
             foreach (ITrackable entity in graph)
             {
                 DbEntityEntry entry = context.Entry(entity);

@@ -24,8 +24,11 @@ namespace Veltavik.Weldaza.Dominio.Models.Entities
             direccion.Fax = "";
             direccion.DiasVisitaComercial = "";
             direccion.DiasEntrega = "";
-            direccion.Defecto = "N";
-            direccion.DeEnvio = "N";
+            // A new address starts as the default and shipping one: NuevoClientePosible keeps it so
+            // for the customer's address (GetClientePosible then reads the default one), and
+            // NuevoClientePrestashop clears both flags only on its second, billing address.
+            direccion.Defecto = "S";
+            direccion.DeEnvio = "S";
             direccion.Observaciones = "";
             direccion.ObservacionesComerciales = "";
             direccion.ObservacionesEntregas = "";

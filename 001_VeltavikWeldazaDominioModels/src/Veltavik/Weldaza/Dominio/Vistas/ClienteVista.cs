@@ -66,7 +66,7 @@ namespace Veltavik.Weldaza.Dominio.Vistas
                     // All three Contains calls point at the same @ index, so the list and the
                     // counter each advance by exactly one.
                     lista.Add(valorBusqueda);
-                    where = $"cli.Nombre.Contains(@{numParams}) || cli.NombreComercial.Contains(@{numParams}) || dir.NombreComercial.Contains(@{numParams})";
+                    where = $"(cli.Nombre.Contains(@{numParams}) || cli.NombreComercial.Contains(@{numParams}) || dir.NombreComercial.Contains(@{numParams}))";
                     // The counter advances once for the three references above. Advancing it three
                     // times would leave gaps between the @ numbers and the positions in the
                     // parameter list.
@@ -1060,7 +1060,7 @@ namespace Veltavik.Weldaza.Dominio.Vistas
             };
 
             string select = "new (" +
-                                "cli.Numero, " +
+                                "cli.Numero as Codigo, " +
                                 "cli.Nombre, " +
                                 "cli.NombreComercial, " +
                                 "dir.Domicilio, " +

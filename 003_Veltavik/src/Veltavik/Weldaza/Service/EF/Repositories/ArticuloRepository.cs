@@ -373,7 +373,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
 
 
         /// <summary>
-        /// For customer documents, precioArticulo 1 to 3 picks Pvp, Pvp2 or Pvp3 and reports which
+        /// For customer documents (quotes included), precioArticulo 1 to 3 picks Pvp, Pvp2 or Pvp3 and reports which
         /// one was applied. Any other tier returns zero and leaves tipoPrecioAplicado unchanged.
         /// For every other document type the purchase price is returned, and tipoPrecioAplicado is
         /// left unchanged.
@@ -382,7 +382,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
         {
             decimal resultado;
 
-            if (tipoDocumento == TipoDocumentoGeneral.Cliente.ToString())
+            if (tipoDocumento == TipoDocumentoGeneral.Cliente.ToString() || tipoDocumento == TipoDocumentoGeneral.Presupuesto.ToString())
             {
                 switch (precioArticulo)
                 {
