@@ -233,6 +233,8 @@ INSERT INTO "PROVINCIA" ("PRV_ID", "PRV_NOMBRE", "PRV_CODIGO", "PRV_IDPAIS", "PR
 -- Customer numbers of branch 1 (TipoNumeroDoc.ClienteCuentaNumero = 17, series letter 1, company 1): new customers
 -- take numbers after the seeded ones.
 INSERT INTO "NUMERODOC" ("TIPODOC", "IDLOCAL", "ANHO", "IDEMPRESA", "IDLETRA", "NUMERO") VALUES (17, 1, 0, 1, 1, 4999);
+-- The tariff customer 4000 has (the article quick search reads it when given that customer): an exclusive one.
+INSERT INTO "TARIFA" ("TAR_ID", "TAR_IDLOCAL", "TAR_NOMBRE", "TAR_ESDECLIENTE", "TAR_ESEXCLUYENTE") VALUES (4000, 1, 'Tarifa Ebro', 'S', 'S');
 INSERT INTO "GRUPO_PERMISOS" ("GRU_ID", "GRU_IDLOCAL", "GRU_NOMBRE", "GRU_PERMISOS")
 VALUES (2000, 1, 'Comerciales', RPAD('', 669, 'N') || 'S' || RPAD('', 330, 'N'));
 INSERT INTO "EMPLEADO" ("EMP_ID", "EMP_NOMBRE", "EMP_SH", "EMP_ESTAACTIVO", "EMP_USUARIO", "EMP_ESAGENTE",

@@ -13,7 +13,8 @@ namespace Weldaza.Tests
     /// card, DNI and phone, addresses, prospects). Seed (db/seed.sql, ids 2000-2999): articles 2000 (web, photo
     /// g2-2000.png) and 2001 (not web); customer 2000 of salesman 2000 (G2VEND, a group with SoloClientesPropios), with
     /// delivery notes (article 2000: 2 + 1 on 2026-02-20, article 2001: 5 on 2026-01-10) and an order line (article
-    /// 2000: 4); customer 2001 of employee 1, default address 2001 and shipping address 2002; province 2000 (Toledo).
+    /// 2000: 4); customer 2001 of employee 1, default address 2001 and shipping address 2002; province 2000 (Toledo);
+    /// customer 4000 with the exclusive tariff 4000 and articles 4000-4002 (PRE4...).
     /// </summary>
     [Collection("site")]
     public class ArticulosClientesTests
@@ -62,6 +63,16 @@ namespace Weldaza.Tests
             Assert.Equal(new DateTime(2026, 2, 20), ((DateTime)Fila(vista, 2000)["UltVenta"]).Date);
             Assert.Equal(5m, (decimal)Fila(vista, 2001)["Consumido"]);
             Assert.Equal("G2A001", (string)Fila(vista, 2000)["Nombre"]);
+        }
+
+        [Fact]
+        public void Articulo_BusquedaClienteConTarifaExcluyente()
+        {
+            // Customer 4000 has the exclusive tariff 4000 (with article 4002 at 120): the quick search reads it, and the
+            // branch's company, but still lists every article at its own price.
+            var vista = site.Get("Articulo/Busqueda?ValorBusqueda=.pre4&IdCliente=4000&IdLocalCliente=1&IdLocalOrigen=1");
+            Assert.Equal(new[] { 4000, 4001, 4002 }, Ids(vista).OrderBy(i => i));
+            Assert.Equal(200m, (decimal)Fila(vista, 4002)["Pvp"]);
         }
 
         [Fact]
