@@ -7,6 +7,7 @@ using Veltavik.Weldaza.Service.Persistence.UnitsOfWork;
 using Veltavik.Weldaza.Dominio.Models.Entities;
 using Veltavik.Weldaza.Service.EF.Contexts;
 using TrackableEntities.Common;
+using Veltavik.Weldaza.Service.Application.Services.DocumentoServices;
 using Veltavik.Weldaza.Service.Application.Helpers;
 using Veltavik.Weldaza.Service.Application.Models.Dtos.Almacen;
 

@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using System.Linq;
 using Veltavik.Weldaza.Service.Application.Models.Dtos.Almacen;
 using Veltavik.Weldaza.Service.Application.Interfaces;
+using Veltavik.Weldaza.Service.Persistence.Interfaces;
 using System.Linq.Expressions;
 using Veltavik.Weldaza.Dominio.Models.Entities;
 using Veltavik.Weldaza.Service.EF.Contexts;

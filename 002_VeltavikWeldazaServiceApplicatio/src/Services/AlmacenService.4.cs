@@ -1,6 +1,7 @@
 namespace Veltavik.Weldaza.Service.Application.Services
 {
     using Interfaces;
+    using Interfaces.Core;
     using Models.Dtos.Almacen;
     using Service.EF.Contexts;
     using System;

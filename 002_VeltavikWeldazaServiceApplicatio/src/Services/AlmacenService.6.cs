@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Veltavik.Weldaza.Service.Application.Interfaces;
 using Veltavik.Weldaza.Service.Application.Models.Dtos.Almacen;
 using Veltavik.Weldaza.Service.EF.Contexts;
+using Veltavik.Weldaza.Dominio.Helpers.UnitOfWork;
 using Veltavik.Weldaza.Dominio.Models.Entities;
 using Veltavik.Weldaza.Dominio.Models;
 

@@ -4,7 +4,9 @@ using System.Threading.Tasks;
 using System.Linq.Expressions;
 using ef = System.Data.Entity;
 using Veltavik.Weldaza.Service.Application.Interfaces;
+using Veltavik.Weldaza.Service.Application.Repositories;
 using Veltavik.Weldaza.Service.Application.Models.Dtos.Almacen;
+using Veltavik.Weldaza.Service.Application.Models.Constants;
 using Veltavik.Weldaza.Service.EF.Contexts;
 
 

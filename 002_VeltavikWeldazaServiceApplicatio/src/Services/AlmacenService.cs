@@ -1,5 +1,6 @@
-using Veltavik.Weldaza.Service.Application.Helpers;
+using Veltavik.Weldaza.Dominio.Helpers;
 using Veltavik.Weldaza.Dominio.Models;
+using Veltavik.Weldaza.Dominio.Models.Db;
 using Veltavik.Weldaza.Dominio.Models.Entities;
 using Veltavik.Weldaza.Service.Application.Interfaces;
 using Veltavik.Weldaza.Service.Application.Models.Dtos.Almacen;
@@ -47,7 +48,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
             if (!albaran.Configuracion.OperativaCargasMaximas && !albaran.Configuracion.OperativaCargasMinimas)
                 throw new ArgumentException("El Documento no tiene activado la opción PUNTEO");
 
-            return await ObtenerDocumentoPorCodigoEAN(id, idLocal);
+            return ModelMapper.Mapper<AlbaranCl, DocumentoAlmacenDto>(albaran);
 
         }
 
@@ -70,7 +71,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 throw new ArgumentException("El Documento no tiene activado la opción PUNTEO");
 
 
-            return await ComprobarEanAlbaranProveedor(id, idLocal);
+            return ModelMapper.Mapper<AlbaranPr, DocumentoAlmacenDto>(albaran);
 
         }
 
@@ -93,7 +94,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 throw new ArgumentException("El Documento no tiene activado la opción PUNTEO");
 
 
-            return await GetPedidoProveedorByEan(id, idLocal);
+            return ModelMapper.Mapper<PedidoPr, DocumentoAlmacenDto>(pedido);
 
         }
 
@@ -116,7 +117,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 throw new ArgumentException("El Documento no tiene activado la opción PUNTEO");
 
 
-            return await ObtenerDocumentoTraspasoAlmacen(id, idLocal);
+            return ModelMapper.Mapper<Traspaso, DocumentoAlmacenDto>(traspaso);
 
         }
 
@@ -135,7 +136,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
             if (!reserva.Configuracion.OperativaCargasMaximas && !reserva.Configuracion.OperativaCargasMinimas)
                 throw new ArgumentException("El Documento no tiene activado la opción PUNTEO");
 
-            return await CodigoEanReserva(id, idLocal);
+            return ModelMapper.Mapper<Reserva, DocumentoAlmacenDto>(reserva);
 
         }
 
@@ -236,7 +237,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
 
             if (!albaran.Configuracion.OperativaSinUbicacion)
                 throw new ArgumentException("El Documento no tiene activado la opción SCAN y UBICACIÓN AUTOMÁTICA");
-            return ModelMapper.Mapper<ALBARANPR, DocumentoMoverAlmacenDto>(albaran);
+            return ModelMapper.Mapper<AlbaranPr, DocumentoMoverAlmacenDto>(albaran);
 
         }
 
@@ -294,7 +295,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
 
             // The destination side of a transfer does not check the no-location option, while the
             // origin side does.
-            return ModelMapper.Mapper<TRASPASO, DocumentoMoverAlmacenDto>(traspaso);
+            return ModelMapper.Mapper<Traspaso, DocumentoMoverAlmacenDto>(traspaso);
 
         }
 
@@ -317,7 +318,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 throw new ArgumentException("El Documento no tiene activado la opción SCAN y UBICACIÓN AUTOMÁTICA.");
 
 
-            return ModelMapper.Mapper<TRASPASO, DocumentoMoverAlmacenDto>(traspaso);
+            return ModelMapper.Mapper<Traspaso, DocumentoMoverAlmacenDto>(traspaso);
 
         }
 

@@ -21,10 +21,5 @@ namespace Veltavik.Weldaza.Service.Application.Models.Dtos.Almacen
         /// Lista de huecos en los que está ubicado el artículo
         /// </summary>
         public IList<HuecoLoteAlmacenDto> ListaHuecos { get; set; }
-
-        /// <summary>
-        /// Huecos (sin repetir) que contienen el artículo, con la suma de su stock
-        /// </summary>
-        public IEnumerable<ArticuloHuecoAlmacenDetalleDto> Huecos { get; set; }
     }
 }

@@ -11,21 +11,5 @@ namespace Veltavik.Weldaza.Service.Application.Models.Dtos.Almacen
         public string Hueco { get; set; }
 
         public IList<ArticuloLoteAlmacenDto> ListaArticulos { get; set; }
-
-        public int Id { get; set; }
-
-        public int IdLocal { get; set; }
-
-        public string Nombre { get; set; }
-
-        /// <summary>
-        /// Units per label of the bin's article characteristics, when it has them.
-        /// </summary>
-        public int UnidadesEtiqueta { get; set; }
-
-        /// <summary>
-        /// Articles in the bin grouped by code, model and lot, with their summed stock.
-        /// </summary>
-        public IEnumerable<HuecoArticuloAlmacenDetalleDto> listaArticulos { get; set; }
     }
 }
