@@ -12,8 +12,8 @@ namespace Veltavik.Weldaza.Service.Persistence.Repositories
     public interface INumeroDocRepository : IRepository<NumeroDoc>, IRepositoryAsync<NumeroDoc>
     {
         /// <summary>
-        /// This call is synchronous, unlike the rest of the interface. Reading a number here does
-        /// not store it; ActualizarNumeroDoc with the same key does that.
+        /// This call is synchronous, unlike the rest of the interface. Taking a number here stores it
+        /// as the counter's last number; ActualizarNumeroDoc with the same key sets it back.
         /// </summary>
         int ObtenerNumeroDoc(TipoNumeroDoc tipoDoc, int idLocal, int anho, int idLocalOrigen, int idLetra);
         /// <summary>
