@@ -408,12 +408,5 @@ namespace Veltavik.Weldaza.Dominio.Models.Entities
             }
         }
         private ChangeTrackingCollection<Provincia> ProvinciaChangeTracker { get; set; }
-        /// <summary>
-        /// Text that names the address in lists: the street line.
-        /// </summary>
-        public string Denominacion
-        {
-            get { return Domicilio; }
-        }
     }
 }
