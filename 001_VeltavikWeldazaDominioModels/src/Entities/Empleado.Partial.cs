@@ -1060,61 +1060,69 @@ namespace Veltavik.Weldaza.Dominio.Models.Entities
         {
             int resultado = 0;
             int numero;
-            // Substring throws if PortalApp is null or empty, so the column must hold at least one
-            // character before this runs.
-            if (int.TryParse(PortalApp.Substring(0, 1), out numero))
+            // A null or empty PortalApp gives no digit, so the agenda type reads as 0.
+            if (int.TryParse(CaracterPortalApp(0), out numero))
                 resultado = numero;
             return resultado;
         }
 
         /// <summary>
-        /// The second character grants clock-in when it is a digit above 0; the string must have at
-        /// least 2 characters or Substring throws.
+        /// Returns the character at the given position of PortalApp, or an empty string when
+        /// PortalApp is null or too short.
+        /// </summary>
+        private string CaracterPortalApp(int posicion)
+        {
+            return PortalApp != null && PortalApp.Length > posicion ? PortalApp.Substring(posicion, 1) : string.Empty;
+        }
+
+        /// <summary>
+        /// The second character grants clock-in when it is a digit above 0; a shorter string
+        /// grants nothing.
         /// </summary>
         private bool TienePermisoFichaje()
         {
             var resultado = false;
             int numero;
-            if (int.TryParse(PortalApp.Substring(1, 1), out numero))
+            if (int.TryParse(CaracterPortalApp(1), out numero))
                 resultado = numero > 0;
             return resultado;
         }
 
         /// <summary>
-        /// The third character grants route access when it is a digit above 0; the string must have
-        /// at least 3 characters.
+        /// The third character grants route access when it is a digit above 0; a shorter string
+        /// grants nothing.
         /// </summary>
         private bool TienePermisoRuta()
         {
             var resultado = false;
             int numero;
-            if (int.TryParse(PortalApp.Substring(2, 1), out numero))
+            if (int.TryParse(CaracterPortalApp(2), out numero))
                 resultado = numero > 0;
             return resultado;
         }
 
         /// <summary>
-        /// The fourth character grants cleaning access when it is a digit above 0; the string must
-        /// have at least 4 characters.
+        /// The fourth character grants cleaning access when it is a digit above 0; a shorter
+        /// string grants nothing.
         /// </summary>
         private bool TienePermisoLimpieza()
         {
             var resultado = false;
             int numero;
-            if (int.TryParse(PortalApp.Substring(3, 1), out numero))
+            if (int.TryParse(CaracterPortalApp(3), out numero))
                 resultado = numero > 0;
             return resultado;
         }
 
         /// <summary>
-        /// The fifth character grants warehouse access when it is a digit above 0; the string must
-        /// have at least 5 characters.
+        /// The fifth character grants warehouse access when it is a digit above 0; a shorter
+        /// string grants nothing.
         /// </summary>
         private bool TienePermisoAlmacen()
         {
             var resultado = false;
             int numero;
-            if (int.TryParse(PortalApp.Substring(4, 1), out numero))
+            if (int.TryParse(CaracterPortalApp(4), out numero))
                 resultado = numero > 0;
             return resultado;
         }
@@ -1126,9 +1134,9 @@ namespace Veltavik.Weldaza.Dominio.Models.Entities
         public bool TienePermisoPortalApp(TipoPortalApp tipoApp)
         {
             var resultado = false;
-            // Only the checked feature's position is read, so a short PortalApp fails only for
-            // features past its end. For example "10" allows Agenda and Fichaje checks but throws
-            // for Ruta.
+            // Only the checked feature's position is read, so a short PortalApp denies only
+            // features past its end. For example "10" allows Agenda and Fichaje checks but reports
+            // Ruta as not granted.
             if (tipoApp == TipoPortalApp.Agenda)
                 resultado = TipoAgenda() > 0;
             else if(tipoApp == TipoPortalApp.Fichaje)
