@@ -1035,6 +1035,8 @@ namespace Veltavik.Weldaza.Dominio.Models.Entities
                 }
 
                 SiImprimir = articuloNuevo.SiImpresionPorDefecto;
+                Articulo = articuloNuevo;
+                IdArticulo = articuloNuevo.Id;
                 // Set explicitly so the change is recorded even when no tracked property was
                 // notified.
                 this.TrackingState = TrackingState.Modified;

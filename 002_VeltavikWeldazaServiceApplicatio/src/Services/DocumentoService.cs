@@ -284,6 +284,8 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 cantidad = 0;
             }
 
+            // ModLinea puts the new article on the line, so the one to detach is taken first.
+            var articuloAnterior = linea.Articulo;
             LPresupuesto lineaActual = presupuesto.ModLinea(
                 linea,
                 articuloFinal, ivaTasa, 
@@ -304,7 +306,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
             if (cambiaArticulo)
             {
                 lineaActual.IdArticulo = articuloFinal.Id;
-                _unitOfWork.Detached(lineaActual.Articulo);
+                _unitOfWork.Detached(articuloAnterior);
                 lineaActual.Articulo = articuloFinal;
                 lineaActual.PrecioAplicado = Convert.ToInt32(tipoPrecioAplicado);
                 ARTICULO_CLIENTE articuloClienteFinal = await _unitOfWork.ArticuloClienteRepository.GetArticuloCliente(presupuesto.IdCliente, presupuesto.IdLocalCliente, linea.IdArticulo);
