@@ -34,7 +34,7 @@ namespace Veltavik.Weldaza.Dominio.Models.Mapping
             // Mapeo a StoreProcedures
 
             this.MapToStoredProcedures(s => s
-                .Delete(d => d.HasName("P_ILNT_TIPO_GRUPO_D"))
+                .Delete(d => d.HasName("P_LINT_TIPO_GRUPO_D"))
                 .Update(u => u.HasName("P_LINT_TIPO_GRUPO_M"))              
                 .Insert(i => i.HasName("P_LINT_TIPO_GRUPO_A").Result(c => c.Id, "OID")));
 
