@@ -89,11 +89,11 @@ namespace Veltavik.Weldaza.Dominio.Models.Mapping
             // Relationships
             this.HasRequired(t => t.OrdenFabricacion)
                 .WithMany(t => t.ListaLMateriaPrima)
-                .HasForeignKey(d => new { d.LMP_IDORDENFABRICACION, d.LMP_IDLOCAL })
+                .HasForeignKey(d => new { d.LMP_IDORDENFABRICACION, d.LMP_IDLOCALORDENFABRICACION })
                 .WillCascadeOnDelete(true);
             // The line's order reference above is a composite foreign key, LMP_IDORDENFABRICACION
-            // and LMP_IDLOCAL, in that order. It must match the order's key order, and the line
-            // and its order share the same local id. Deleting an order deletes its raw-material
+            // and LMP_IDLOCALORDENFABRICACION, in that order. It must match the order's key order,
+            // and the order's local id is held in its own column. Deleting an order deletes its raw-material
             // lines. Each line must also point to an article, and the article keeps no collection
             // of lines.
             this.HasRequired(t => t.Articulo)
