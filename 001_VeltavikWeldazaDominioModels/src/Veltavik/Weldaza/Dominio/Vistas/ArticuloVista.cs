@@ -21,9 +21,10 @@ namespace Veltavik.Weldaza.Dominio.Vistas
         {
             string where = "";
 
+            // Empty search text produces no filter, since Substring(1) needs at least one character.
+            if (string.IsNullOrEmpty(valorBusqueda)) return where;
             // Uppercased so it matches the ToUpper() applied to the compared columns.
             valorBusqueda = valorBusqueda.ToUpper();
-            // Empty search text throws here, since Substring(1) needs at least one character.
             string resto = valorBusqueda.Substring(1);
 
             switch (valorBusqueda[0])
