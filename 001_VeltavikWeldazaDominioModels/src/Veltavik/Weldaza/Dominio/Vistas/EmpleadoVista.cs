@@ -42,7 +42,7 @@ namespace Veltavik.Weldaza.Dominio.Vistas
             }
 
             var filtros = "";
-            if (filtro.ValorBusqueda != null)
+            if (!string.IsNullOrEmpty(filtro.ValorBusqueda))
             {
                 filtros = Busqueda(filtro.ValorBusqueda, ref numParams, ref lista);
             }
