@@ -40,14 +40,22 @@ namespace Veltavik.Weldaza.Dominio.Vistas
             // Condicion de busqueda
             switch (valorBusqueda[0])
             {
-                // ".n" matches the quote number exactly. Non-numeric text throws in
-                // Convert.ToInt32.
+                // ".n" matches the quote number exactly. Non-numeric text matches no
+                // quote.
                 case '.':
                     if (valorBusquedaSinHead != "")
                     {
-                        lista.Add(Convert.ToInt32(valorBusquedaSinHead));
-                        where = "pre.Numero = @" + numParams;
-                        numParams++;
+                        int numero;
+                        if (int.TryParse(valorBusquedaSinHead, out numero))
+                        {
+                            lista.Add(numero);
+                            where = "pre.Numero = @" + numParams;
+                            numParams++;
+                        }
+                        else
+                        {
+                            where = "false";
+                        }
                     }
                     break;
                 // "/" prefix means a date search. "/>x" matches from the start of x onward, "/<x"
