@@ -73,7 +73,7 @@ namespace Veltavik.Weldaza.Dominio.Vistas
 
             // Se aplica cada filtro
             var expWhere = "";
-            if (filtro.ValorBusqueda != null)
+            if (!string.IsNullOrEmpty(filtro.ValorBusqueda))
             {
                 expWhere = Busqueda(filtro.ValorBusqueda, ref numParams, ref lista);
             }
