@@ -127,7 +127,9 @@ namespace Weldaza.Tests
             Assert.Contains(28, Ids(site.Get("Provincia/Busqueda?ValorBusqueda=%25")["ListaResultados"]));
             Assert.Empty(site.Get("Provincia/Busqueda?ValorBusqueda=zzz")["ListaResultados"]);
             Assert.Empty(site.Get("Provincia/Busqueda?ValorBusqueda=%25&IdRelacion=2")["ListaResultados"]);   // other country
-            Assert.Equal(HttpStatusCode.BadRequest, site.Send(HttpMethod.Get, "Zona/Busqueda?ValorBusqueda=").Item1);
+            // No text lists every row, like '%'; a '.' followed by text that is no number matches none.
+            Assert.Equal(Ids(site.Get("Zona/Busqueda?ValorBusqueda=%25")["ListaResultados"]), Ids(site.Get("Zona/Busqueda?ValorBusqueda=")["ListaResultados"]));
+            Assert.Empty(site.Get("Zona/Busqueda?ValorBusqueda=.abc")["ListaResultados"]);
         }
 
         [Theory]

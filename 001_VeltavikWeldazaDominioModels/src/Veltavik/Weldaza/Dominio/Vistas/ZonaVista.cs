@@ -16,6 +16,11 @@ namespace Veltavik.Weldaza.Dominio.Vistas
         /// </summary>
         private static string Busqueda(string valorBusqueda, ref List<object> lista)
         {
+            // A null or empty search adds no condition and no parameter.
+            if (string.IsNullOrEmpty(valorBusqueda))
+            {
+                return "";
+            }
             var expresionBusqueda = "";
             valorBusqueda = valorBusqueda.ToUpper();
             var subcadenaBusqueda = valorBusqueda.Substring(1);
@@ -24,8 +29,13 @@ namespace Veltavik.Weldaza.Dominio.Vistas
                 case '.':
                     if (subcadenaBusqueda != "")
                     {
-                        // Throws FormatException when the text after '.' is not an integer.
-                        lista.Add(Convert.ToInt32(valorBusqueda.Substring(1)));
+                        // Text after the dot that is not a number matches no row.
+                        if (!int.TryParse(subcadenaBusqueda, out var id))
+                        {
+                            expresionBusqueda = "false";
+                            break;
+                        }
+                        lista.Add(id);
                         expresionBusqueda = "zon.Id = @0";
                     }
                     break;
@@ -62,8 +72,8 @@ namespace Veltavik.Weldaza.Dominio.Vistas
         }
 
         /// <summary>
-        /// filtro and its ValorBusqueda must be non-null and non-empty. Unlike ProvinciaVista,
-        /// there is no null check here and IdRelacion is ignored.
+        /// filtro must be non-null; a null or empty ValorBusqueda adds no condition. Unlike
+        /// ProvinciaVista, IdRelacion is ignored.
         /// </summary>
         public static string Where(BusquedaFiltro filtro, out object[] parametros)
         {
