@@ -116,7 +116,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
             {
                 Cliente = a.Cliente.Nombre,
                 Color = a.IntTipo.Color,
-                Direccion = a.Direccion.Domicilio,
+                Direccion = a.Direccion?.Domicilio,
                 Fecha = a.Fecha ?? new DateTime(1899, 12, 30),
                 HoraFin = a.Fecha ?? new DateTime(1899, 12, 30),
                 HoraInicio = a.Fecha ?? new DateTime(1899, 12, 30),
@@ -135,7 +135,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 ConfirmarEmpleado = false,
                 Descripcion = a.Observaciones,
                 Mail = a.Cliente.EMail,
-                Telefono = a.Direccion.Telefono1,
+                Telefono = a.Direccion?.Telefono1,
                 IdIntModo = a.IdModo,
                 IdIntTipo = a.IdTipo,
                 IntervencionDto = null,
