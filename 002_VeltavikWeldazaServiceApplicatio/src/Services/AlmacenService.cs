@@ -440,8 +440,10 @@ namespace Veltavik.Weldaza.Service.Application.Services
 
             var articulos = await _unitOfWork.HuecoArticuloRepository.GetHuecoArticulosAlmacen(idHueco, idLocal);
 
-            // The bin header is taken from the first row, so First() throws if the bin has no
-            // rows.
+            // The bin header is taken from the first row; a bin with no rows gets an empty
+            // result.
+            if (!articulos.Any())
+                return new HuecoArticuloAlmacenDto();
             var huecodto = ModelMapper.Mapper<Hueco, HuecoArticuloAlmacenDto>(articulos.First().Hueco);
 
             // The method returns on the first row. That row alone decides whether grouping follows
@@ -459,9 +461,9 @@ namespace Veltavik.Weldaza.Service.Application.Services
                         UnidadesEtiqueta = art.HuecoArticuloCaracteristicas.Count,
                         listaArticulos = articulos.GroupBy(l => new
                         {
-                            l.HuecoArticuloCaracteristicas.Articulo.CodArticulo,
-                            l.HuecoArticuloCaracteristicas.Articulo.Modelo,
-                            l.HuecoArticuloCaracteristicas.Articulo.TipoGestionPartida.Nombre,
+                            CodArticulo = l.HuecoArticuloCaracteristicas != null ? l.HuecoArticuloCaracteristicas.Articulo.CodArticulo : l.Articulo.CodArticulo,
+                            Modelo = l.HuecoArticuloCaracteristicas != null ? l.HuecoArticuloCaracteristicas.Articulo.Modelo : l.Articulo.Modelo,
+                            Nombre = l.HuecoArticuloCaracteristicas != null ? l.HuecoArticuloCaracteristicas.Articulo.TipoGestionPartida.Nombre : l.Articulo.TipoGestionPartida.Nombre,
                         }).Select(cl => new HuecoArticuloAlmacenDetalleDto
                         {
                             Cantidad = cl.Sum(c => c.Stock).GetValueOrDefaultDecimal(),
