@@ -96,7 +96,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
                             (art => contexto.ArticulosEan.Where(e => e.EAN_IDARTICULO == art.Id).DefaultIfEmpty(),
                             (art, ean) => new {art,ean}).Where(h => h.art.CodigoEan == eanArticulo || h.ean.EAN_CODIGOEAN == eanArticulo).Select(art => art.art).Where(a => a.EnDesuso == "N").ToListAsync();
 
-            return articulos;
+            return articulos.Distinct();
         }
 
         /// <summary>
@@ -708,7 +708,8 @@ ORDER BY ART_ID";
         AND LEX.LEX_IDLOTE = LOT.LOT_ID AND LEX.LEX_IDLOCALLOTE = LOT.LOT_IDLOCAL
  WHERE ((LOD.LOD_IDLDOCUMENTO = 0 
     AND LOD.LOD_IDLOCALLDOCUMENTO = 0 
-    AND LOD.LOD_TIPODOCUMENTO = 'S')  
+    AND LOD.LOD_TIPODOCUMENTO = 'S'
+    AND LOT.LOT_IDARTICULO = {0})  
     OR ( (LOD.LOD_TIPODOCUMENTO = 'S' 
     OR LOD.LOD_TIPODOCUMENTO = 'U' 
     OR LOD.LOD_TIPODOCUMENTO = 'M' 
