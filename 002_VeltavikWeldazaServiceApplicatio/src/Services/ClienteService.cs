@@ -131,7 +131,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
             bool verTodosLosClientes = await _unitOfWork.GrupoPermisosRepository.TienePermiso(empleado.IdGrupo, 670);
 
             Expression<Func<Cliente, bool>> filtro;
-            if (verTodosLosClientes) filtro = c => c.EnDesuso == "N" && c.IdAgente == idEmpleado || c.Direcciones.Any(d => d.IdAgente == 0 || d.IdAgente == idEmpleado);           
+            if (verTodosLosClientes) filtro = c => c.EnDesuso == "N" && (c.IdAgente == idEmpleado || c.Direcciones.Any(d => d.IdAgente == 0 || d.IdAgente == idEmpleado));           
             else filtro = c => c.EnDesuso == "N";
 
             var clientes = await _unitOfWork.ClienteRepository.Busqueda(valorBusqueda, filtro);
@@ -982,7 +982,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
                         estadisticas.Riesgo = importeCobros - importeAlbaranesPendFacturar;
                         break;
                     case TipoCreditoORiesgo.Riesgo:
-                        estadisticas.Riesgo = cliente.Riesgo ?? (0 - await TotalRiesgo(cliente));
+                        estadisticas.Riesgo = (cliente.Riesgo ?? 0) - await TotalRiesgo(cliente);
                         break;
                 }
                 //Saldo
