@@ -214,6 +214,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 TIPOAUSENCIA ausencia = await _unitOfWork.TipoAusenciaRepository.GetTipoAusencia(fichajeDto.IdTipoAusencia, 1);
                 if (ausencia == null) throw new ArgumentException("No existe el Tipo de Ausencia.");
                 fichaje.FIJ_IDTIPOAUSENCIA = fichajeDto.IdTipoAusencia;
+                fichaje.FIJ_IDLOCALTIPOAUSENCIA = ausencia.TIA_IDLOCAL;
                 fichaje.TrackingState = TrackingState.Modified;
                 _unitOfWork.FichajeRepository.Update(fichaje);
                 return true;
