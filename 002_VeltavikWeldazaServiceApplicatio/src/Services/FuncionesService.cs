@@ -45,12 +45,14 @@ namespace Veltavik.Weldaza.Service.Application.Services
         /// <param name="ruta">Ruta donde se guardara la imagen</param>
         public void SetByteToImage(byte[] imagen, string ruta)
         {
-            // Writes nothing, and reports nothing, when the target folder is missing. A relative
-            // file name with no folder yields an empty directory name, so nothing is written.
-            if (Directory.Exists(Path.GetDirectoryName(ruta)))
+            // A missing target folder is created first. A relative file name with no folder
+            // yields an empty directory name and is written to the current directory.
+            string carpeta = Path.GetDirectoryName(ruta);
+            if (!string.IsNullOrEmpty(carpeta))
             {
-                File.WriteAllBytes(ruta, imagen);
+                Directory.CreateDirectory(carpeta);
             }
+            File.WriteAllBytes(ruta, imagen);
         }
     }
 }
