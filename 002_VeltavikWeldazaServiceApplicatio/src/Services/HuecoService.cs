@@ -205,8 +205,10 @@ namespace Veltavik.Weldaza.Service.Application.Services
 
                         // Because this branch runs only after the first slot failed the check
                         // above, a slot whose reserved quantity is greater than its stock here
-                        // would give a negative amount and increase the pending quantity.
+                        // has no free quantity and is skipped.
                         var cantidadRecoger = itemNuevo.Cantidad - itemNuevo.Reservado;
+                        if (cantidadRecoger <= 0)
+                            continue;
 
                         if (cantidadRecoger > cantidadPendiente)
                             cantidadRecoger = cantidadPendiente;
