@@ -2,8 +2,10 @@ using Veltavik.Weldaza.Dominio.Servicios;
 using Veltavik.Weldaza.Service.Application.Interfaces;
 using Veltavik.Weldaza.Service.Application.Models.Dtos.LCombinacion;
 using Veltavik.Weldaza.Service.Persistence.UnitsOfWork;
+using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Threading.Tasks;
 
 namespace Veltavik.Weldaza.Service.Application.Services
@@ -53,7 +55,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
 			{
 				var nuevoLCombinacionDto = new LCombinacionDto
 				{
-					Cantidad = datos.Columns.Contains("CANTIDAD") ? decimal.Parse(dr["CANTIDAD"].ToString().Replace(".", ",")) : decimal.Zero,
+					Cantidad = datos.Columns.Contains("CANTIDAD") ? Convert.ToDecimal(dr["CANTIDAD"], CultureInfo.InvariantCulture) : decimal.Zero,
 					Talla = datos.Columns.Contains("TALLA") ? dr["TALLA"].ToString() : "",
 					Color = datos.Columns.Contains("COLOR") ? dr["COLOR"].ToString() : "",
 				};
