@@ -59,6 +59,16 @@ namespace Veltavik.Weldaza.Service.Application.Services
             {
                 lexistencia = new LExistencia();
                 lexistencia.IniciarPropiedades();
+                lexistencia.IdArticulo = idArticulo;
+                lexistencia.IdLTallaje = idLTallaje;
+                lexistencia.IdColor = idColor;
+                lexistencia.IdTemporada = idTemporada;
+                lexistencia.IdLote = idLote;
+                lexistencia.IdLocalLote = idLocalLote;
+                lexistencia.IdEmbalaje = idEmbalaje;
+                lexistencia.IdUbicacion = idUbicacion;
+                lexistencia.IdLocalUbicacion = idLocalUbicacion;
+                lexistencia.IdLocalOrigen = idLocalOrigen;
                 lexistencia.IdCreador = idEmpleado;
                 // The tracking state set here also decides, after the switch, whether the line is
                 // inserted or updated, so both steps must stay in step.
