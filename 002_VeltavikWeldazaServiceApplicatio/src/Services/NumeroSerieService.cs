@@ -77,8 +77,8 @@ namespace Veltavik.Weldaza.Service.Application.Services
 					FechaEntrada = GetFechaUltimaEntrada(datos.Columns.Contains("NSE_IDARTICULO") ? int.Parse(dr["NSE_IDARTICULO"].ToString()) : 0,
 																							 datos.Columns.Contains("NSE_ID") ? int.Parse(dr["NSE_ID"].ToString()) : 0,
 																							 datos.Columns.Contains("NSE_IDLOCAL") ? int.Parse(dr["NSE_IDLOCAL"].ToString()) : 0,
-																							 datos.Columns.Contains("LNS_ID") ? int.Parse(dr["LNS_ID"].ToString()) : 0,
-																							 datos.Columns.Contains("LNS_IDLOCAL") ? int.Parse(dr["LNS_IDLOCAL"].ToString()) : 0)
+																							 datos.Columns.Contains("LNS_IDLDOCUMENTO") ? int.Parse(dr["LNS_IDLDOCUMENTO"].ToString()) : 0,
+																							 datos.Columns.Contains("LNS_IDLOCALLDOCUMENTO") ? int.Parse(dr["LNS_IDLOCALLDOCUMENTO"].ToString()) : 0)
 				};
 				listaDatos.Add(nuevoNumeroSerieDto);
 			}
