@@ -50,13 +50,8 @@ namespace Veltavik.Weldaza.Service.EF.Contexts
             CreateIndex("dbo.ObrasLineasPago", "PlantillaPresupuesto_PCP_IDTARIFA");
             CreateIndex("dbo.ObrasLineasPago", "PlantillaPresupuesto_PCP_IDLOCALPLANTILLAPRES");
             CreateIndex("dbo.ObrasLineasPago", "PlantillaPresupuesto_PCP_IDPLANTILLAPRES");
-            // Each foreign key names a single principal column of PlantillaPresupuesto.
-            AddForeignKey("dbo.ObrasLineasPago", "PlantillaPresupuesto_PCP_IDLOCALMODELO", "dbo.PlantillaPresupuesto", "PCP_IDLOCALMODELO");
-            AddForeignKey("dbo.ObrasLineasPago", "PlantillaPresupuesto_PCP_IDMODELO", "dbo.PlantillaPresupuesto", "PCP_IDMODELO");
-            AddForeignKey("dbo.ObrasLineasPago", "PlantillaPresupuesto_PCP_IDLOCALTARIFA", "dbo.PlantillaPresupuesto", "PCP_IDLOCALTARIFA");
-            AddForeignKey("dbo.ObrasLineasPago", "PlantillaPresupuesto_PCP_IDTARIFA", "dbo.PlantillaPresupuesto", "PCP_IDTARIFA");
-            AddForeignKey("dbo.ObrasLineasPago", "PlantillaPresupuesto_PCP_IDLOCALPLANTILLAPRES", "dbo.PlantillaPresupuesto", "PCP_IDLOCALPLANTILLAPRES");
-            AddForeignKey("dbo.ObrasLineasPago", "PlantillaPresupuesto_PCP_IDPLANTILLAPRES", "dbo.PlantillaPresupuesto", "PCP_IDPLANTILLAPRES");
+            // A single foreign key over the six columns references the composite key of PlantillaPresupuesto.
+            AddForeignKey("dbo.ObrasLineasPago", new[] { "PlantillaPresupuesto_PCP_IDPLANTILLAPRES", "PlantillaPresupuesto_PCP_IDLOCALPLANTILLAPRES", "PlantillaPresupuesto_PCP_IDTARIFA", "PlantillaPresupuesto_PCP_IDLOCALTARIFA", "PlantillaPresupuesto_PCP_IDMODELO", "PlantillaPresupuesto_PCP_IDLOCALMODELO" }, "dbo.PlantillaPresupuesto", new[] { "PCP_IDPLANTILLAPRES", "PCP_IDLOCALPLANTILLAPRES", "PCP_IDTARIFA", "PCP_IDLOCALTARIFA", "PCP_IDMODELO", "PCP_IDLOCALMODELO" });
             // The renames are undone in the reverse order of Up.
             RenameColumn(table: "dbo.ATarifaMateriales", name: "CategoriaATarifaMateriales_IdLocalCategoria", newName: "Categoria_IdCategoria");
             RenameColumn(table: "dbo.ATarifaMateriales", name: "CategoriaATarifaMateriales_IdCategoria", newName: "Categoria_ATMId");
