@@ -71,7 +71,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
                                     && (
                                             ( lho.LHO_DESDE <= DateTime.Now && lho.LHO_HASTA >= DateTime.Now )
                                             || ( lho.LHO_DESDE == fechaNula && lho.LHO_HASTA == fechaNula)
-                                            || ( lho.LHO_DESDE <= DateTime.Now && lho.LHO_HASTA >= fechaNula)
+                                            || ( lho.LHO_DESDE <= DateTime.Now && lho.LHO_HASTA == fechaNula)
                                             || ( lho.LHO_DESDE <= fechaNula && lho.LHO_HASTA >= DateTime.Now)
                                             )
                                 select new
