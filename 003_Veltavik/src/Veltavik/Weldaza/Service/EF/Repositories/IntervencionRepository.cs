@@ -321,7 +321,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
             var fechaFinal = fecha.Date.AddDays(1);
 
             return await _context.Intervenciones.Include(i=>i.IntTipo).Where(t => t.IdCliente == idCliente
-                && t.IdLocal.Equals(idLocalCliente)
+                && t.IdLocalCliente.Equals(idLocalCliente)
                 && t.IdDireccion == idDireccion
                 && t.IdLocalDireccion == idLocalDireccion
                 && t.IdTecnico == idEmpleado
