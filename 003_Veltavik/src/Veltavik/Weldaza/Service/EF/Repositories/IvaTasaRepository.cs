@@ -36,9 +36,9 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
         public async Task<IvaTasa> GetIvaTasaByFecha(int idIva, DateTime fecha)
         {
             
-            // Parsed with the current culture, so the result depends on day/month order. A period
+            // Built from explicit year, month and day, independent of the current culture. A period
             // bound equal to this date, or null, is treated as open.
-            var fechaNula = Convert.ToDateTime("30/12/1899");
+            var fechaNula = new DateTime(1899, 12, 30);
             // Matches the rate whose period contains the date, inclusive on both ends.
             // SingleOrDefault throws if two periods for the same VAT overlap on that date.
             return await _context.IvaTasas.SingleOrDefaultAsync(x => x.IdIva == idIva && (x.PeriodoDesde.Value <= fecha || x.PeriodoDesde == null || x.PeriodoDesde.Value == fechaNula ) && (x.PeriodoHasta.Value >= fecha || x.PeriodoHasta == null || x.PeriodoHasta.Value == fechaNula ));
