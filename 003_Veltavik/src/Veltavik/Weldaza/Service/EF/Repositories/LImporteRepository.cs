@@ -35,18 +35,20 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
         public async Task<bool> DeleteLImporte(TipoDocumentoLImportes tipoDoc, int idDoc, int idLocalDoc)
         {
             int tipo = Convert.ToInt32(tipoDoc);
-            // Deletes a single line; a document with several amount lines makes SingleOrDefault
-            // throw instead of deleting them.
+            // Deletes every amount line of the document.
             var tipoX = await _context.LImportes
-                .SingleOrDefaultAsync(l => l.TipoDocumento == tipo && l.IdDocumento == idDoc && l.IdLocalDocumento == idLocalDoc);
+                .Where(l => l.TipoDocumento == tipo && l.IdDocumento == idDoc && l.IdLocalDocumento == idLocalDoc).ToListAsync();
 
-            if (tipoX == null)
+            if (tipoX.Count == 0)
             {
                 return false;
             }
 
             // Marks for deletion only; the caller must save changes for it to take effect.
-            base.ApplyDelete(tipoX);
+            foreach (var linea in tipoX)
+            {
+                base.ApplyDelete(linea);
+            }
 
 
             return true;
