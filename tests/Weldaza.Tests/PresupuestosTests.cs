@@ -199,6 +199,7 @@ namespace Weldaza.Tests
             Assert.Equal(new[] { "PRE4000", "PRE4001" }, filas.Select(f => (string)f[3]));
             Assert.Equal(new[] { 216m, 144m }, filas.Select(f => (decimal)f[8]));
             Assert.Equal(HttpStatusCode.BadRequest, site.Send(HttpMethod.Get, $"Documento/Pedido/{doc["Id"]}/1").Item1);
+            Assert.Equal((HttpStatusCode.BadRequest, "{\"Message\":\"El Presupuesto no existe.\"}"), site.Send(HttpMethod.Get, $"Documento/{Tipo}/999999/1"));
         }
 
         [Fact]

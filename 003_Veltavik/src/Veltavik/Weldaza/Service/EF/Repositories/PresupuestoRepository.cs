@@ -263,12 +263,14 @@ ORDER BY l.NUMERO";
                 .Include(t => t.ListaLPresupuesto.Select(l => l.Articulo))
                 .Include(t => t.ListaLPresupuesto.Select(l => l.IvaTasa))
                 .SingleOrDefaultAsync(t => t.Id == id && t.IdLocal == idLocal);
-            // The quote must exist. When entity is null, reading its IdCliente throws instead of
-            // returning null. A missing customer also throws on the next line.
+            // Returns null when the quote does not exist. A quote without a customer gets no
+            // customer or shipping address.
+            if (entity == null)
+                return null;
             var cliente = await _context.Clientes.Include(c => c.Direcciones)
                                                 .SingleOrDefaultAsync(c => c.Id == entity.IdCliente && c.IdLocal == entity.IdLocalCliente);
             // Null when the quote's shipping address is not among the customer's addresses.
-            var direccion = cliente.Direcciones.FirstOrDefault(d => d.Id == entity.IdDireccionEnvio);
+            var direccion = cliente?.Direcciones.FirstOrDefault(d => d.Id == entity.IdDireccionEnvio);
             entity.Cliente = cliente;
             entity.DireccionEnvio = direccion;
             var empleado = await _context.Empleados.SingleOrDefaultAsync(e => e.Id == entity.IdVendedor);
