@@ -49,7 +49,7 @@ namespace Veltavik.Weldaza.Service.EF.RepositoryExtensions
             {
                 if (string.IsNullOrWhiteSpace(param))
                     continue;
-                var propertyFromQueryName = param.Split(' ')[0];
+                var propertyFromQueryName = param.Trim().Split(' ')[0];
                 var objectProperty = propertyInfos.FirstOrDefault(pi => pi.Name.Equals(propertyFromQueryName, StringComparison.InvariantCultureIgnoreCase));
 
                 if (objectProperty == null)
