@@ -10,13 +10,13 @@ namespace Veltavik.Weldaza.Service.Persistence.Exceptions
     public static string Message(Exception ex)
     {
       // Messages that point to the inner exception carry no detail of their own, so the text two
-      // levels down is used instead.
+      // levels down (or one level, if that is all there is) is used instead.
       if (!ex.Message.Contains("See the inner exception"))
       {
         return ex.Message;
       }
 
-      return ex.InnerException.InnerException.Message;
+      return (ex.InnerException?.InnerException ?? ex.InnerException ?? ex).Message;
     }
   }
 }
