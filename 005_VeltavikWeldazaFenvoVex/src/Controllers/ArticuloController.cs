@@ -68,6 +68,12 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
         public async Task<IHttpActionResult> GetArticulosMasConsumidos([FromUri] ArticuloBusquedaFiltro filtro)
         {
             ComprobarConnectionString();
+            // Si está conectado un cliente ponemos el del login
+            if (ConectadoCliente())
+            {
+                filtro.IdCliente = GetIdentityName();
+                filtro.IdLocalCliente = GetIdentityUserData();
+            }
             if (filtro.IdCliente == 0)
             {
                 return BadRequest("El Identificador del Cliente es obligatorio");
@@ -92,6 +98,11 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
         public async Task<IHttpActionResult> GetArticulosUltimoPedido([FromUri] ArticuloBusquedaFiltro filtro)
         {
             ComprobarConnectionString();
+            // Si está conectado un cliente ponemos el del login
+            if (ConectadoCliente())
+            {
+                filtro.IdCliente = GetIdentityName();
+            }
             if (filtro.IdCliente == 0)
             {
                 return BadRequest("El Identificador del Cliente es obligatorio");
