@@ -13,12 +13,15 @@ namespace Veltavik.Weldaza.Dominio.Vistas
     {
         private static string Busqueda(string valorBusqueda, ref List<object> lista)
         {
+            // A null or empty search adds no condition and no parameter.
+            if (string.IsNullOrEmpty(valorBusqueda))
+            {
+                return "";
+            }
             string where = "";
 
             // Uppercased so the search matches act.Nombre.ToUpper() regardless of the case typed.
             valorBusqueda = valorBusqueda.ToUpper();
-            // Throws when the search text is empty, since Substring(1) needs at least one
-            // character; the index in the switch below would fail the same way.
             string resto = valorBusqueda.Substring(1);
 
             switch (valorBusqueda[0])
@@ -28,8 +31,13 @@ namespace Veltavik.Weldaza.Dominio.Vistas
                     if (resto != "") // si no viene vacio después del punto
                     {
                         // A leading dot means search by numeric Id: ".42" adds 42 as parameter @0.
-                        // Text after the dot that is not an integer makes Convert.ToInt32 throw.
-                        lista.Add(Convert.ToInt32(valorBusqueda.Substring(1)));
+                        // Text after the dot that is not a number matches no row.
+                        if (!int.TryParse(resto, out var id))
+                        {
+                            where = "false";
+                            break;
+                        }
+                        lista.Add(id);
                         where = "act.Id = @0";
                     }
                     break;

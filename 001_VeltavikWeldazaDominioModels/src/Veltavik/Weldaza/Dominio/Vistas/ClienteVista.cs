@@ -14,10 +14,9 @@ namespace Veltavik.Weldaza.Dominio.Vistas
         // WHERE ----------
         private static string Busqueda(string valorBusqueda, ref int numParams, ref List<object> lista)
         {
-            // An empty search value returns no condition and consumes no parameter slot, so
-            // numParams and the parameter list stay as they came in. The value must not be null:
-            // Any() on a null string throws before anything is built.
-            if (!valorBusqueda.Any())
+            // A null or empty search value returns no condition and consumes no parameter slot,
+            // so numParams and the parameter list stay as they came in.
+            if (string.IsNullOrEmpty(valorBusqueda))
             {
                 return "";
             }
@@ -48,11 +47,15 @@ namespace Veltavik.Weldaza.Dominio.Vistas
                     // throw a FormatException.
                     if (valorReal != "")
                     {
-                        // Convert.ToInt32 throws FormatException on text that is not an integer,
-                        // such as ".12A", and OverflowException on numbers outside the Int32
-                        // range. The value is added to the list before numParams is read, so its
-                        // index in the list equals the @ number used in the condition.
-                        lista.Add(Convert.ToInt32(valorBusqueda.Substring(1)));
+                        // Text that is not an integer, such as ".12A", matches no customer. The
+                        // value is added to the list before numParams is read, so its index in the
+                        // list equals the @ number used in the condition.
+                        if (!int.TryParse(valorReal, out var id))
+                        {
+                            where = "false";
+                            break;
+                        }
+                        lista.Add(id);
                         where = $"cli.Numero = @{numParams}";
                         // The counter moves past the slot just used, so the next condition added
                         // by the caller takes the following index.

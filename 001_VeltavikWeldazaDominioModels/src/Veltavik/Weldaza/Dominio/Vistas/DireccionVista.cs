@@ -96,14 +96,19 @@ namespace Veltavik.Weldaza.Dominio.Vistas
             var subcadena = argumento.Substring(1);
             switch (argumento[0])
             {
-                // A leading dot means search by id, e.g. ".25" gives dir.Id = @0 with 25; a
-                // non-numeric remainder throws in Convert.ToInt32.
+                // A leading dot means search by id, e.g. ".25" gives dir.Id = @0 with 25.
                 case '.': //Busqueda por id
                     if (subcadena != "")
                     {
                         // The unconverted value is parsed here, and since this is the first
                         // parameter the placeholder is fixed at @0.
-                        lista.Add(Convert.ToInt32(valorBusqueda.Substring(1)));
+                        // Text after the dot that is not a number matches no row.
+                        if (!int.TryParse(subcadena, out var id))
+                        {
+                            where = "false";
+                            break;
+                        }
+                        lista.Add(id);
                         where = "dir.Id = @0";
                         numParams += 1;
                     }

@@ -85,7 +85,13 @@ namespace Veltavik.Weldaza.Dominio.Vistas
                     {
                         // ".7" searches by id 7; it is always the first parameter, so @0 is
                         // written directly.
-                        lista.Add(Convert.ToInt32(valorBusqueda.Substring(1)));
+                        // Text after the dot that is not a number matches no row.
+                        if (!int.TryParse(subcadena, out var id))
+                        {
+                            where = "false";
+                            break;
+                        }
+                        lista.Add(id);
                         where = "emp.Id = @0";
                         numParams += 1;
                     }

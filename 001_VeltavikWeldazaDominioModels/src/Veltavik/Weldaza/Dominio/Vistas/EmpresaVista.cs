@@ -22,8 +22,8 @@ namespace Veltavik.Weldaza.Dominio.Vistas
         }
 
         /// <summary>
-        /// The filter is used without a null check, and a null or empty ValorBusqueda throws inside
-        /// Busqueda.
+        /// The filter is used without a null check; a null or empty ValorBusqueda adds no
+        /// condition.
         /// </summary>
         public static string Where(BusquedaFiltro filtro, out object[] parametros)
         {
@@ -40,16 +40,27 @@ namespace Veltavik.Weldaza.Dominio.Vistas
 
         private static string Busqueda(string valorBusqueda, ref List<object> lista)
         {
+            // A null or empty search adds no condition and no parameter.
+            if (string.IsNullOrEmpty(valorBusqueda))
+            {
+                return "";
+            }
             var where = "";
             var argumento = valorBusqueda.ToUpper();
             var subcadena = argumento.Substring(1);
             switch (argumento[0])
             {
-                // ".12" filters by company id 12; non-numeric text after the dot throws.
+                // ".12" filters by company id 12.
                 case '.': //Busqueda por id
                     if (subcadena != "")
                     {
-                        lista.Add(Convert.ToInt32(valorBusqueda.Substring(1)));
+                        // Text after the dot that is not a number matches no row.
+                        if (!int.TryParse(subcadena, out var id))
+                        {
+                            where = "false";
+                            break;
+                        }
+                        lista.Add(id);
                         where = "emp.Id = @0";
                     }
 

@@ -22,7 +22,7 @@ namespace Veltavik.Weldaza.Dominio.Vistas
         }
 
         /// <summary>
-        /// The filter and its ValorBusqueda are used unchecked; null or an empty search throws.
+        /// The filter is used unchecked; a null or empty search adds no condition.
         /// </summary>
         public static string Where(BusquedaFiltro filtro, out object[] parametros)
         {
@@ -39,6 +39,11 @@ namespace Veltavik.Weldaza.Dominio.Vistas
 
         private static string Busqueda(string valorBusqueda, ref List<object> lista)
         {
+            // A null or empty search adds no condition and no parameter.
+            if (string.IsNullOrEmpty(valorBusqueda))
+            {
+                return "";
+            }
             var where = "";
             var argumento = valorBusqueda.ToUpper();
             var subcadena = argumento.Substring(1);
@@ -47,9 +52,14 @@ namespace Veltavik.Weldaza.Dominio.Vistas
                 case '.': //Busqueda por id
                     if (subcadena != "")
                     {
-                        // ".3" filters by group id 3; the text after the dot has to be an integer
-                        // or Convert throws.
-                        lista.Add(Convert.ToInt32(valorBusqueda.Substring(1)));
+                        // ".3" filters by group id 3.
+                        // Text after the dot that is not a number matches no row.
+                        if (!int.TryParse(subcadena, out var id))
+                        {
+                            where = "false";
+                            break;
+                        }
+                        lista.Add(id);
                         where = "gru.Id = @0";
                     }
 

@@ -35,11 +35,17 @@ namespace Veltavik.Weldaza.Dominio.Vistas
             var valorBusquedaSinHead = valorBusqueda.Substring(1);
             switch (valorBusqueda[0])
             {
-                // ".n" searches by exact Id. Convert.ToInt32 throws on text that is not a number.
+                // ".n" searches by exact Id.
                 case '.':
                     if (valorBusquedaSinHead != "")
                     {
-                        lista.Add(Convert.ToInt32(valorBusqueda.Substring(1)));
+                        // Text after the dot that is not a number matches no row.
+                        if (!int.TryParse(valorBusquedaSinHead, out var id))
+                        {
+                            where = "false";
+                            break;
+                        }
+                        lista.Add(id);
                         where = "pai.Id = @0";
                     }
                     break;

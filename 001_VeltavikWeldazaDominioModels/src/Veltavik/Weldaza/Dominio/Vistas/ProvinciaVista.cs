@@ -27,8 +27,13 @@ namespace Veltavik.Weldaza.Dominio.Vistas
                 case '.':
                     if (subcadenaBusqueda != "")
                     {
-                        // Throws FormatException when the text after '.' is not an integer.
-                        lista.Add(Convert.ToInt32(valorBusqueda.Substring(1)));
+                        // Text after the dot that is not a number matches no row.
+                        if (!int.TryParse(subcadenaBusqueda, out var id))
+                        {
+                            expresionBusqueda = "false";
+                            break;
+                        }
+                        lista.Add(id);
                         expresionBusqueda = "prv.Id = @0";
                         numParams++;
                     }

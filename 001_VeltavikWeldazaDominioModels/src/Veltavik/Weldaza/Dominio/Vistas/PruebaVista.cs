@@ -16,6 +16,11 @@ namespace Veltavik.Weldaza.Dominio.Vistas
         /// </summary>
         private static string Busqueda(string valorBusqueda,  ref List<object> lista)
         {
+            // A null or empty search adds no condition and no parameter.
+            if (string.IsNullOrEmpty(valorBusqueda))
+            {
+                return "";
+            }
             var expresionBusqueda = "";
             valorBusqueda = valorBusqueda.ToUpper();
             var subcadenaBusqueda = valorBusqueda.Substring(1);
@@ -24,7 +29,13 @@ namespace Veltavik.Weldaza.Dominio.Vistas
                 case '.':   // Id
                     if (subcadenaBusqueda != "")
                     {
-                        lista.Add(Convert.ToInt32(valorBusqueda.Substring(1)));
+                        // Text after the dot that is not a number matches no row.
+                        if (!int.TryParse(subcadenaBusqueda, out var id))
+                        {
+                            expresionBusqueda = "false";
+                            break;
+                        }
+                        lista.Add(id);
                         expresionBusqueda = "Id = @0";
                     }
                     break;
@@ -84,8 +95,7 @@ namespace Veltavik.Weldaza.Dominio.Vistas
         }
 
         /// <summary>
-        /// valorBusqueda must be non-null and non-empty, because Busqueda indexes its first
-        /// character.
+        /// A null or empty valorBusqueda adds no condition.
         /// </summary>
         public static string Where(string valorBusqueda, out object[] parametros)
         {
