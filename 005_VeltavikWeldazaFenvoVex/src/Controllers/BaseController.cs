@@ -24,8 +24,8 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
         // y establece los permisos del grupo
         protected void ComprobarConnectionString()
         {
-            var conectionString= GetConnectionString();
-            if (!conectionString.IsEmpty()) _unitOfWork.CambiarConnectionString(conectionString);
+            var connectionString= GetConnectionString();
+            if (!connectionString.IsEmpty()) _unitOfWork.CambiarConnectionString(connectionString);
             SetGrupoPermisos();
         }
 
@@ -41,8 +41,8 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
         protected IWeldazaContext NuevoContexto()
         {
             var context = new WeldazaContext();
-            var ConnectionString = GetConnectionString();
-            if (!ConnectionString.IsEmpty()) context.Database.Connection.ConnectionString = ConnectionString;
+            var connectionString = GetConnectionString();
+            if (!connectionString.IsEmpty()) context.Database.Connection.ConnectionString = connectionString;
             return context;
         }
 

@@ -113,10 +113,10 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
 
             try
             {
-                ClaimsIdentity identIdentity = (ClaimsIdentity)User.Identity;
-                var empresa = identIdentity == null ? 1 : Convert.ToInt32(identIdentity.FindFirst("http://schemas.microsoft.com/ws/2008/06/identity/claims/userdata").Value);
+                ClaimsIdentity identidad = (ClaimsIdentity)User.Identity;
+                var idLocalCliente = identidad == null ? 1 : Convert.ToInt32(identidad.FindFirst(ClaimTypes.UserData).Value);
 
-                var cliente = await _unitOfWork.ClienteRepository.GetCliente(Convert.ToInt32(User.Identity.Name), empresa);
+                var cliente = await _unitOfWork.ClienteRepository.GetCliente(Convert.ToInt32(User.Identity.Name), idLocalCliente);
                 if (cliente == null || cliente.EstaEnDesuso)
                     return Ok(false);
 
@@ -144,12 +144,12 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
             var service = new ClienteService(_unitOfWork);
             try
             {
-                ClaimsIdentity identIdentity = (ClaimsIdentity)User.Identity;
-                var empresa = identIdentity == null ? 1 : Convert.ToInt32(identIdentity.FindFirst("http://schemas.microsoft.com/ws/2008/06/identity/claims/userdata").Value);
-                var tienda = identIdentity != null && Convert.ToBoolean(identIdentity.FindFirst("http://schemas.xmlsoap.org/ws/2005/05/identity/claims/surname").Value);
+                ClaimsIdentity identidad = (ClaimsIdentity)User.Identity;
+                var idLocalCliente = identidad == null ? 1 : Convert.ToInt32(identidad.FindFirst(ClaimTypes.UserData).Value);
+                var verTodo = identidad != null && Convert.ToBoolean(identidad.FindFirst(ClaimTypes.Surname).Value);
 
 
-                var informacion = await service.GetTicketInformacion(Convert.ToInt32(User.Identity.Name), empresa, tienda);
+                var informacion = await service.GetTicketInformacion(Convert.ToInt32(User.Identity.Name), idLocalCliente, verTodo);
                 return Ok(informacion);
             }
             catch (Exception ex)

@@ -151,8 +151,8 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
                 await _unitOfWork.SaveChangesAsync();
                 documento.AcceptChanges();
 
-                var repositorioLImportes = new LImportesService(_unitOfWork);
-                repositorioLImportes.ActualizarLImportes(documento.ListaLImportes, documento.Id, documento.IdLocal);
+                var servicioLImportes = new LImportesService(_unitOfWork);
+                servicioLImportes.ActualizarLImportes(documento.ListaLImportes, documento.Id, documento.IdLocal);
 
                 await _unitOfWork.SaveChangesAsync();
 
@@ -202,8 +202,8 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
                 await _unitOfWork.SaveChangesAsync();
                 documento.AcceptChanges();
 
-                var repositorioLImportes = new LImportesService(_unitOfWork);
-                repositorioLImportes.ActualizarLImportes(documento.ListaLImportes, documento.Id, documento.IdLocal);
+                var servicioLImportes = new LImportesService(_unitOfWork);
+                servicioLImportes.ActualizarLImportes(documento.ListaLImportes, documento.Id, documento.IdLocal);
 
                 await _unitOfWork.SaveChangesAsync();
 
@@ -253,8 +253,8 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
                 await _unitOfWork.SaveChangesAsync();
                 documento.AcceptChanges();
 
-                var repositorioLImportes = new LImportesService(_unitOfWork);
-                repositorioLImportes.ActualizarLImportes(documento.ListaLImportes, documento.Id, documento.IdLocal);
+                var servicioLImportes = new LImportesService(_unitOfWork);
+                servicioLImportes.ActualizarLImportes(documento.ListaLImportes, documento.Id, documento.IdLocal);
 
                 await _unitOfWork.SaveChangesAsync();
 
@@ -297,8 +297,8 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
                 await _unitOfWork.SaveChangesAsync();
                 documento.AcceptChanges();
 
-                var repositorioLImportes = new LImportesService(_unitOfWork);
-                repositorioLImportes.ActualizarLImportes(documento.ListaLImportes, documento.Id, documento.IdLocal);
+                var servicioLImportes = new LImportesService(_unitOfWork);
+                servicioLImportes.ActualizarLImportes(documento.ListaLImportes, documento.Id, documento.IdLocal);
 
                 await _unitOfWork.SaveChangesAsync();
 
@@ -347,8 +347,8 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
                 await _unitOfWork.SaveChangesAsync();
                 documento.AcceptChanges();
 
-                var repositorioLImportes = new LImportesService(_unitOfWork);
-                repositorioLImportes.ActualizarLImportes(documento.ListaLImportes, documento.Id, documento.IdLocal);
+                var servicioLImportes = new LImportesService(_unitOfWork);
+                servicioLImportes.ActualizarLImportes(documento.ListaLImportes, documento.Id, documento.IdLocal);
 
                 await _unitOfWork.SaveChangesAsync();
 
@@ -411,8 +411,8 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
                         await _unitOfWork.SaveChangesAsync();
                         documento.AcceptChanges();
 
-                        var repositorioLImportes = new LImportesService(_unitOfWork);
-                        repositorioLImportes.ActualizarLImportes(documento.ListaLImportes, documento.Id, documento.IdLocal);
+                        var servicioLImportes = new LImportesService(_unitOfWork);
+                        servicioLImportes.ActualizarLImportes(documento.ListaLImportes, documento.Id, documento.IdLocal);
 
                         await _unitOfWork.SaveChangesAsync();
                     }
@@ -463,8 +463,8 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
                     await _unitOfWork.SaveChangesAsync();
                     documento.AcceptChanges();
 
-                    var repositorioLImportes = new LImportesService(_unitOfWork);
-                    repositorioLImportes.ActualizarLImportes(documento.ListaLImportes, documento.Id, documento.IdLocal);
+                    var servicioLImportes = new LImportesService(_unitOfWork);
+                    servicioLImportes.ActualizarLImportes(documento.ListaLImportes, documento.Id, documento.IdLocal);
 
                     await _unitOfWork.SaveChangesAsync();
                 }

@@ -114,10 +114,10 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
 			// This check runs outside the try block, so a failure here is not turned into a 400 by
 			// the catch below.
 			ComprobarConnectionString();
-			var ES = new EmpleadoService(_unitOfWork);
+			var empleadoService = new EmpleadoService(_unitOfWork);
             try
             {
-                var result = await ES.Busqueda(filtro);
+                var result = await empleadoService.Busqueda(filtro);
                 return Ok(result);
             }
             catch (Exception Ex)
@@ -139,10 +139,10 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
 				return Ok(1);
 
 			ComprobarConnectionString();
-			var ES = new EmpleadoService(_unitOfWork);
+			var empleadoService = new EmpleadoService(_unitOfWork);
             try
             {
-                var result = await ES.Login(loginDto);
+                var result = await empleadoService.Login(loginDto);
                 return Ok(result);
             }
             catch (Exception Ex)

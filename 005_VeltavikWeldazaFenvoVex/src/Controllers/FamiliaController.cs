@@ -29,14 +29,14 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
 			try
 			{
 				ComprobarConnectionString();
-				FamiliaService FS = new FamiliaService(_unitOfWork);
+				FamiliaService familiaService = new FamiliaService(_unitOfWork);
 				FamiliaFiltroDto famFiltroDto = new FamiliaFiltroDto
 				{ 
 					IdSeccion = idSeccion,
 					ValorBusqueda = "%" 
 				};
 				// The client flag is passed on so the service can limit what a client caller sees.
-				var result = await FS.BuscarFamilias(famFiltroDto, ConectadoCliente());
+				var result = await familiaService.BuscarFamilias(famFiltroDto, ConectadoCliente());
 				return Ok(result);
 			}
 			catch (Exception ex)

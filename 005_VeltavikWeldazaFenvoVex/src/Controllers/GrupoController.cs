@@ -27,10 +27,10 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
 		{
 			// Runs before the try block, so its exception escapes the 400 handling.
 			ComprobarConnectionString();
-			var ES = new GrupoService(_unitOfWork);
+			var grupoService = new GrupoService(_unitOfWork);
 			try
 			{
-				var result = await ES.Busqueda(filtro);
+				var result = await grupoService.Busqueda(filtro);
 				return Ok(result);
 			}
 			catch (Exception Ex)

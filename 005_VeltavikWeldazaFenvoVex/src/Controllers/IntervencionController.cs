@@ -55,8 +55,8 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
 			ComprobarConnectionString();
 			try
 			{
-				var IS = new IntervencionService(_unitOfWork);
-                var result = await IS.NuevaCita(citaNueva);
+				var intervencionService = new IntervencionService(_unitOfWork);
+                var result = await intervencionService.NuevaCita(citaNueva);
 				// A null result from the service means the appointment was refused, so nothing is
 				// saved.
 				if (result == null)

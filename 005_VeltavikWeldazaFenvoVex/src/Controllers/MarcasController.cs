@@ -28,10 +28,10 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
 			try
 			{
 				ComprobarConnectionString();
-				MarcaService MS = new MarcaService(_unitOfWork);
+				MarcaService marcaService = new MarcaService(_unitOfWork);
 				// The client flag is passed on so the service can limit the brands a client caller
 				// sees.
-				var result = await MS.GetAll(ConectadoCliente());
+				var result = await marcaService.GetAll(ConectadoCliente());
 				return Ok(result);
 			}
 			catch (Exception Ex)

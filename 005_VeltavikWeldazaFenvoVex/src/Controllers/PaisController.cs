@@ -27,10 +27,10 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
 		{
 			// Runs before the try block, so its exception escapes the 400 handling.
 			ComprobarConnectionString();
-			var ES = new PaisService(_unitOfWork);
+			var paisService = new PaisService(_unitOfWork);
 			try
 			{
-				var result = await ES.Busqueda(filtro);
+				var result = await paisService.Busqueda(filtro);
 				return Ok(result);
 			}
 			catch (Exception Ex)

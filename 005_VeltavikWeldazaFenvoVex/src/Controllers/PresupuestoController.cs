@@ -24,7 +24,7 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
 		public async Task<IHttpActionResult> GetPresupuestos(PresupuestoFiltro filtro)
 		{
 			ComprobarConnectionString();
-			var ES = new PresupuestoService(_unitOfWork);
+			var presupuestoService = new PresupuestoService(_unitOfWork);
 			try
 			{
 				// For client callers, the filter values sent in the body are overwritten by
@@ -39,7 +39,7 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
 					if (!GetIdentityEsCentral())
 						filtro.IdDireccionEnvio = GetIdentityIdDireccionEnvio();
 				}
-				var result = await ES.Vista(filtro);
+				var result = await presupuestoService.Vista(filtro);
 				return Ok(result);
 			}
 			catch (Exception Ex)

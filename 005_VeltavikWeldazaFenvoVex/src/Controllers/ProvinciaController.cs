@@ -27,10 +27,10 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
 		{
 			// Runs before the try block, so its exception escapes the 400 handling.
 			ComprobarConnectionString();
-			var ES = new ProvinciaService(_unitOfWork);
+			var provinciaService = new ProvinciaService(_unitOfWork);
 			try
 			{
-				var result = await ES.Busqueda(filtro);
+				var result = await provinciaService.Busqueda(filtro);
 				return Ok(result);
 			}
 			catch (Exception Ex)

@@ -37,14 +37,14 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
 			ComprobarConnectionString();
 			try
 			{
-				var RS = new ReparacionService(_unitOfWork);
-				var ci = (ClaimsIdentity)User.Identity;
+				var reparacionService = new ReparacionService(_unitOfWork);
+				var identidad = (ClaimsIdentity)User.Identity;
 				// The local defaults to 1 only when there is no claims identity. A missing
 				// UserData claim, or one that is not numeric, throws and is returned as a 400.
-				int idLocal = ci == null ? 1 : Convert.ToInt32(ci.FindFirst(ClaimTypes.UserData).Value);
+				int idLocal = identidad == null ? 1 : Convert.ToInt32(identidad.FindFirst(ClaimTypes.UserData).Value);
 
 				// The identity name must be numeric because it is converted to the client id.
-				var result = await RS.NuevoTicket(ticketNuevo, Convert.ToInt32(User.Identity.Name), idLocal);
+				var result = await reparacionService.NuevoTicket(ticketNuevo, Convert.ToInt32(User.Identity.Name), idLocal);
 				if (result == null)
 				{
 					// When the service does not create the ticket, the caller gets false with a

@@ -27,10 +27,10 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
 			ComprobarConnectionString();
 			try
 			{
-				SeccionService sf = new SeccionService(_unitOfWork);
+				SeccionService seccionService = new SeccionService(_unitOfWork);
 				// "%" asks for every section, and the client flag lets the service limit what a
 				// client caller sees.
-				var result = await sf.BuscarSecciones("%", ConectadoCliente());
+				var result = await seccionService.BuscarSecciones("%", ConectadoCliente());
 				return Ok(result);
 			}
 			catch (Exception Ex)

@@ -30,14 +30,14 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
             {
                 ComprobarConnectionString();
                 SubfamiliaService subfamiliaService = new SubfamiliaService(_unitOfWork);
-                SubfamiliaFiltroDto famFiltroDto = new SubfamiliaFiltroDto
+                SubfamiliaFiltroDto subfamiliaFiltroDto = new SubfamiliaFiltroDto
                 {
                     IdFamilia = idFamilia,
                     ValorBusqueda = "%"
                 };
 
                 // The client flag is passed on so the service can limit what a client caller sees.
-                var result = await subfamiliaService.BuscarSubfamilias(famFiltroDto, ConectadoCliente());
+                var result = await subfamiliaService.BuscarSubfamilias(subfamiliaFiltroDto, ConectadoCliente());
                 return Ok(result);
             }
             catch (Exception ex)

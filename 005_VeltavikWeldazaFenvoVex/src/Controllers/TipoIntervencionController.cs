@@ -40,13 +40,13 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
             {
                 // The projection is deferred, so it runs only when the response is serialized,
                 // after this method has returned.
-                var query = from lista in await _unitOfWork.IntTipoRepository.GetIntTiposPublicos()
+                var query = from tipo in await _unitOfWork.IntTipoRepository.GetIntTiposPublicos()
                             select new TipoBaseDto()
                             {
-                                Id = lista.Id,
-                                IdLocal = lista.IdLocal,
-                                Nombre = lista.Nombre,
-                                Orden = lista.Orden
+                                Id = tipo.Id,
+                                IdLocal = tipo.IdLocal,
+                                Nombre = tipo.Nombre,
+                                Orden = tipo.Orden
                             };
                 // Because the query is enumerated during serialization, a mapping failure there is
                 // not caught by the catch below.

@@ -38,8 +38,8 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
             try
             {
                 // The filter comes from the query string and is passed on unchecked.
-                var vehiculoDtos = await zonaService.Busqueda(filtro);
-                return Ok(vehiculoDtos);
+                var zonas = await zonaService.Busqueda(filtro);
+                return Ok(zonas);
             }
             catch (Exception ex)
             {
@@ -54,8 +54,8 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
             if (disposing)
             {
                 // The unit of work is released only if its runtime type implements IDisposable.
-                if (_unitOfWork is IDisposable)
-                    ((IDisposable)_unitOfWork).Dispose();
+                if (_unitOfWork is IDisposable disposable)
+                    disposable.Dispose();
             }
             // The base class is always disposed, whether or not the unit of work was.
             base.Dispose(disposing);

@@ -101,10 +101,10 @@ namespace Veltavik.Weldaza.FenvoVex.Security
         public override async Task GrantResourceOwnerCredentials(OAuthGrantResourceOwnerCredentialsContext context)
         {
             context.OwinContext.Response.Headers.Add("Access-Control-Allow-Origin", new[] { "*" });
-            var database = new WeldazaContext();
+            var contexto = new WeldazaContext();
             var licencia = context.OwinContext.Get<string>("Licencia");
             var conString = ComprobarConnectionString(licencia);
-            database.Database.Connection.ConnectionString = conString;
+            contexto.Database.Connection.ConnectionString = conString;
             var esCliente = context.OwinContext.Get<bool>("EsCliente");
             var esClientePedido = context.OwinContext.Get<bool>("EsClientePedido");
             var verTodo = context.OwinContext.Get<bool>("VerTodo");
@@ -118,7 +118,7 @@ namespace Veltavik.Weldaza.FenvoVex.Security
 
             if (esCliente)
             {
-                var clienteRepository = new ClienteRepository(database);
+                var clienteRepository = new ClienteRepository(contexto);
                 var cliente = await clienteRepository.GetClienteByDni(context.UserName);
                 if (cliente == null)
                 {
@@ -134,7 +134,7 @@ namespace Veltavik.Weldaza.FenvoVex.Security
             else {
                 if (esClientePedido)
                 {
-                    var clientePedidoRepository = new ClienteRepository(database);
+                    var clientePedidoRepository = new ClienteRepository(contexto);
                     var cliente = await clientePedidoRepository.GetClienteWeb(context.UserName, context.Password);
                     if (cliente == null)
                     {
@@ -159,7 +159,7 @@ namespace Veltavik.Weldaza.FenvoVex.Security
                 }
                 else
                 {
-                    var empleadoRepository = new EmpleadoRepository(database);
+                    var empleadoRepository = new EmpleadoRepository(contexto);
                     var empleado = await empleadoRepository.GetEmpleado(context.UserName, context.Password);
                     if (empleado == null)
                     {
