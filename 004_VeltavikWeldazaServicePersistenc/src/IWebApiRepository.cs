@@ -21,7 +21,7 @@ namespace Veltavik.Weldaza.Service.Persistence.Repositories
         /// Deletes by page and master alone, while the two deletes below also need article, size
         /// and colour, or the shop id.
         /// </summary>
-        Task<bool> DeleteWebApi(int idIdPaginaWeb, int maestro);
+        Task<bool> DeleteWebApi(int idPaginaWeb, int maestro);
         Task<bool> DeleteStockWebApi(int idPaginaWeb, int maestro, int idArticulo, int idTalla, int idColor);
         Task<bool> DeletePrestashopWebApi(int idPaginaWeb, int maestro, int idPrestashop);
     }

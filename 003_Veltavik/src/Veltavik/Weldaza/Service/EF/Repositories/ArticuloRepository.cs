@@ -68,9 +68,9 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
             }
             valorBusqueda = valorBusqueda.ToUpper();
 
-            // Despite its name this holds everything after the first character. For ".ABC" it is
+            // This holds everything after the first character. For ".ABC" it is
             // "ABC", and for a single character it is the empty string.
-            var segundoCaracter = valorBusqueda.Substring(1);
+            var resto = valorBusqueda.Substring(1);
 
             var primerCaracter = valorBusqueda[0];
 
@@ -83,8 +83,8 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
                 // A leading '.' means an exact code match on the text after the dot. A lone "."
                 // yields no specification, the same as '%'.
                 case '.':
-                    if (segundoCaracter != "")
-                        especificacion = new CodigoIgualSpecification(segundoCaracter);
+                    if (resto != "")
+                        especificacion = new CodigoIgualSpecification(resto);
                     break;
                 // Any other text is matched as a name substring. The whole upper-cased text is
                 // used, including its first character.

@@ -177,7 +177,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
             var cliDocumento = await _context.Clientes
                 .Join(_context.Direcciones, cli => new { cli.Id, cli.IdLocal }, dir => new { Id = dir.IdPropietario, IdLocal = dir.IdLocalPropietario },
                         (cli, dir) => new {cli, dir})
-                .Where(h => h.dir.TipoPropietario == 0 && h.dir.Id == idDireccionEnvio && h.cli.Id == id && h.cli.IdLocal == idLocal)
+                .Where(h => h.dir.TipoPropietario == (int)PropietarioDireccion.Cliente && h.dir.Id == idDireccionEnvio && h.cli.Id == id && h.cli.IdLocal == idLocal)
                 .Select(h => new {h.cli, h.dir}).FirstOrDefaultAsync();
 
             if (cliDocumento == null)
@@ -185,7 +185,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
                 cliDocumento = await _context.Clientes
                     .Join(_context.Direcciones, cli => new { cli.Id, cli.IdLocal }, dir => new { Id = dir.IdPropietario, IdLocal = dir.IdLocalPropietario },
                             (cli, dir) => new { cli, dir })
-                    .Where(h => h.dir.TipoPropietario == 0 && h.dir.DeEnvio == "S" && h.cli.Id == id && h.cli.IdLocal == idLocal)
+                    .Where(h => h.dir.TipoPropietario == (int)PropietarioDireccion.Cliente && h.dir.DeEnvio == "S" && h.cli.Id == id && h.cli.IdLocal == idLocal)
                     .Select(h => new { h.cli, h.dir }).FirstOrDefaultAsync();
                 if (cliDocumento != null)
                 {
@@ -235,7 +235,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
             var query = _context.Clientes
                 .Join(_context.Direcciones, cli => new {  cli.Id,  cli.IdLocal }, dir => new { Id = dir.IdPropietario, IdLocal = dir.IdLocalPropietario },
                         (cli, dir) => new { cli, dir })
-                .Where(h => h.dir.TipoPropietario == 0 && h.dir.Defecto == "S")
+                .Where(h => h.dir.TipoPropietario == (int)PropietarioDireccion.Cliente && h.dir.Defecto == "S")
                 .Select(h => new { h.cli, h.dir });
 
             var vista = new VistaDto();
@@ -260,7 +260,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
             var query = _context.Clientes
                 .Join(_context.Direcciones, cli => new { c1 = cli.Id, c2 = cli.IdLocal }, dir => new { c1 = dir.IdPropietario, c2 = dir.IdLocalPropietario },
                         (cli, dir) => new { cli, dir })
-                .Where(h => h.dir.TipoPropietario == 0 && h.dir.Defecto == "S")
+                .Where(h => h.dir.TipoPropietario == (int)PropietarioDireccion.Cliente && h.dir.Defecto == "S")
                 .Select(h => new { h.cli, h.dir });
                 
             var vista = new VistaDto();

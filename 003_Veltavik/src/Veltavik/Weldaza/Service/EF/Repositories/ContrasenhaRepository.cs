@@ -50,12 +50,12 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
 
         public async Task<bool> DeleteContrasenha(int id)
         {
-            var empleado = await _context.Contrasenhas.SingleOrDefaultAsync(t => t.Id == id);
+            var contrasenha = await _context.Contrasenhas.SingleOrDefaultAsync(t => t.Id == id);
 
-            if (empleado == null)
+            if (contrasenha == null)
                 return false;
 
-            ApplyDelete(empleado);
+            ApplyDelete(contrasenha);
             return true;
         }
 

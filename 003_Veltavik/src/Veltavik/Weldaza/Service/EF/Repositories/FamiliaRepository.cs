@@ -54,16 +54,16 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
             valorBusqueda = valorBusqueda.ToUpper();
             Specification<Familia> resultado = null;
             // Everything after the first character, e.g. ".AB" gives "AB" for the code match.
-            var comodin = valorBusqueda.Substring(1);
-            var firstCaracter = valorBusqueda[0];
-            switch (firstCaracter)
+            var resto = valorBusqueda.Substring(1);
+            var primerCaracter = valorBusqueda[0];
+            switch (primerCaracter)
             {
                 // A leading '%' lists every family, unfiltered by text.
                 case '%':
                     break;
                 case '.':
-                    if (comodin != "")
-                        resultado = new CodigoIgualSpecification(comodin);
+                    if (resto != "")
+                        resultado = new CodigoIgualSpecification(resto);
                     break;
                 default:
                     // Any other first character searches by name on the whole upper-cased value,

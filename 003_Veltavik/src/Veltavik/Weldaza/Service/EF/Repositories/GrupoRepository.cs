@@ -50,11 +50,11 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
         /// </summary>
         public async Task<bool> DeleteGrupo(int id)
         {
-            var campo = await _context.Grupos.SingleOrDefaultAsync(t => t.Id == id);
-            if (campo == null)
+            var grupo = await _context.Grupos.SingleOrDefaultAsync(t => t.Id == id);
+            if (grupo == null)
                 return false;
 
-            ApplyDelete(campo);
+            ApplyDelete(grupo);
             return true;
         }
 

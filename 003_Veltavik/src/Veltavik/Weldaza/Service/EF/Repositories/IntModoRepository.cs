@@ -41,13 +41,13 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
 
         public async Task<bool> DeleteIntModo(int id, int idLocal)
         {
-            var tipoPeticion =
+            var intModo =
                 await _context.IntModos.SingleOrDefaultAsync(t => t.Id == id && t.IdLocal == idLocal);
 
-            if (tipoPeticion == null)
+            if (intModo == null)
                 return false;
 
-            ApplyDelete(tipoPeticion);
+            ApplyDelete(intModo);
             return true;
         }
     }

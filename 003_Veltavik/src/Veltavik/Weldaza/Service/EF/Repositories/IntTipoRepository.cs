@@ -44,13 +44,13 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
 
         public async Task<bool> DeleteIntTipo(int id,int idLocal)
         {
-            var tipoPeticion =
+            var intTipo =
                 await _context.IntTipos.SingleOrDefaultAsync(t => t.Id == id&&t.IdLocal==idLocal);
 
-            if (tipoPeticion == null)
+            if (intTipo == null)
                 return false;
 
-            ApplyDelete(tipoPeticion);
+            ApplyDelete(intTipo);
             return true;
         }
     }

@@ -47,17 +47,17 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
 
         public async Task<bool> DeleteIvaTasa(int id)
         {
-            var tipo = await _context.IvaTasas
+            var ivaTasa = await _context.IvaTasas
                 .SingleOrDefaultAsync(t => t.Id == id);
 
-            if (tipo == null)
+            if (ivaTasa == null)
             {
                 return false;
             }
 
             // Only marks the entity as deleted; nothing is removed until the context saves
             // changes.
-            base.ApplyDelete(tipo);
+            base.ApplyDelete(ivaTasa);
 
 
             return true;

@@ -36,16 +36,16 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
         {
             int tipo = Convert.ToInt32(tipoDoc);
             // Deletes every amount line of the document.
-            var tipoX = await _context.LImportes
+            var lineas = await _context.LImportes
                 .Where(l => l.TipoDocumento == tipo && l.IdDocumento == idDoc && l.IdLocalDocumento == idLocalDoc).ToListAsync();
 
-            if (tipoX.Count == 0)
+            if (lineas.Count == 0)
             {
                 return false;
             }
 
             // Marks for deletion only; the caller must save changes for it to take effect.
-            foreach (var linea in tipoX)
+            foreach (var linea in lineas)
             {
                 base.ApplyDelete(linea);
             }

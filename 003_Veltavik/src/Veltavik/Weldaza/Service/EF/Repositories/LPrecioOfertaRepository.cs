@@ -46,7 +46,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
                 .OrderByDescending(o => o.LPO_IDLOCALORIGEN).ThenByDescending(o => o.LPO_IDOBRA)
                 .ToListAsync();
 
-            return olPrecioOfertas as IEnumerable<LPRECIOOFERTA>;
+            return olPrecioOfertas;
         }
     }
 }

@@ -35,7 +35,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
                 .OrderByDescending(t => t.LTF_IDEMPRESA).ToListAsync();
 
 
-            return lTarifas as System.Collections.Generic.IEnumerable<LTARIFA>;
+            return lTarifas;
         }
     }
 }

@@ -25,34 +25,34 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
         {
             // Returns only an active letter. Two active letters with the same series and shop
             // make SingleOrDefault throw.
-            var fechaVencimiento = await _context.Letras.SingleOrDefaultAsync(t => t.Serie == serie && t.IdLocal == idLocal && t.Activa == "S");
-            return fechaVencimiento;
+            var letra = await _context.Letras.SingleOrDefaultAsync(t => t.Serie == serie && t.IdLocal == idLocal && t.Activa == "S");
+            return letra;
         }
 
         public async Task<Letra> GetLetra(int idLetra, int idLocal)
         {
-            var fechaVencimiento = await _context.Letras.SingleOrDefaultAsync(t => t.Id == idLetra && t.IdLocal == idLocal);
-            return fechaVencimiento;
+            var letra = await _context.Letras.SingleOrDefaultAsync(t => t.Id == idLetra && t.IdLocal == idLocal);
+            return letra;
         }
         public async Task<Letra> GetLetra(int id)
         {
-            var fechaVencimiento = await _context.Letras.SingleOrDefaultAsync(t => t.Id == id);
-            return fechaVencimiento;
+            var letra = await _context.Letras.SingleOrDefaultAsync(t => t.Id == id);
+            return letra;
         }
 
         public async Task<Letra> GetLetraClienteDefecto(int idLocal)
         {
             // Expects at most one default customer letter per shop; more than one throws, none
             // returns null.
-            var fechaVencimiento = await _context.Letras.SingleOrDefaultAsync(t => t.IdLocal == idLocal && t.DefectoCliente == "S");
-            return fechaVencimiento;
+            var letra = await _context.Letras.SingleOrDefaultAsync(t => t.IdLocal == idLocal && t.DefectoCliente == "S");
+            return letra;
         }
 
         public async Task<Letra> GetLetraProveedorDefecto(int idLocal)
         {
             // Same rule as the customer default: at most one default supplier letter per shop.
-            var fechaVencimiento = await _context.Letras.SingleOrDefaultAsync(t => t.IdLocal == idLocal && t.DefectoProveedor == "S");
-            return fechaVencimiento;
+            var letra = await _context.Letras.SingleOrDefaultAsync(t => t.IdLocal == idLocal && t.DefectoProveedor == "S");
+            return letra;
         }
     }
 }

@@ -74,7 +74,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
                 .Where(m => m.Activa == "S" && m.TipoPropietario == 1 &&  m.IdPropietario == idCliente && m.IdLocalPropietario == idLocalCliente).ToListAsync();
 
 
-            return maquinas as IEnumerable<Maquina>;
+            return maquinas;
         }
 
 

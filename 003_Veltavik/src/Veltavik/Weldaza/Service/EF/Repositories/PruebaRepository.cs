@@ -59,11 +59,11 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
 		}
 		public async Task<object> Vista(string valorBusqueda)
 		{
-			var tmas = _context.Pruebas;
-			var clis = _context.Clientes;
+			var pruebas = _context.Pruebas;
+			var clientes = _context.Clientes;
 			// Clients have a composite key, so the join matches both the client id and the local
 			// id. A test whose pair has no client drops out of the view.
-			var query = tmas.Join(clis,
+			var query = pruebas.Join(clientes,
 				tma => new { tma.IdCliente, tma.IdLocalCliente },
 				cli => new { IdCliente = cli.Id, IdLocalCliente = cli.IdLocal },
 				(tma, cli) => new { tma, cli });

@@ -50,9 +50,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
 
         public async Task<dynamic> BusquedaRapida(BusquedaFiltro filtro)
         {
-            IDbSet<ZONA> datos;
-            datos = _context.Zonas;
-            var select = from zon in datos
+            var select = from zon in _context.Zonas
                          select new { zon };
             VistaDto vista = new VistaDto();
             List<ColumnaDto> columnas;
