@@ -42,7 +42,7 @@ namespace Veltavik.Weldaza.Dominio.Models
 		private int _LSE_IDCLIENTEFCL;
 		private int _LSE_IDLOCALCLIENTEFCL;
 		private int _idEmpleado;
-		private int _idlDireccionEnvio;
+		private int _idDireccionEnvio;
 		private int _idLocalDireccionEnvio;
 		private int _LSE_IDOBRA;
 		private int _LSE_IDLOCALOBRA;
@@ -331,11 +331,11 @@ namespace Veltavik.Weldaza.Dominio.Models
 		public int IdDireccionEnvio {
 			// The field name has an extra letter, but the notification uses the property name
 			// IdDireccionEnvio, which change tracking keys on.
-			get { return _idlDireccionEnvio; }
+			get { return _idDireccionEnvio; }
 			set {
-					if (Object.Equals(value, _idlDireccionEnvio)) return;
+					if (Object.Equals(value, _idDireccionEnvio)) return;
 					
-					_idlDireccionEnvio = value;
+					_idDireccionEnvio = value;
 					NotifyPropertyChanged("IdDireccionEnvio");
 			}
 		}

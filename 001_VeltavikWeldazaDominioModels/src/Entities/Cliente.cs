@@ -1688,28 +1688,28 @@ namespace Veltavik.Weldaza.Dominio.Models.Entities
             this.NombreComercial = "";
             this.Nif = "";
             this.EMail = "";
-            // The cast chain yields 0, not null. After this call these nullable numeric properties
-            // hold 0, so a null check no longer tells whether they were ever set.
-            this.TasaDto = (decimal?)(decimal)(default);
-            this.DtoPp = (decimal)0;
-            this.TasaRetencion = (decimal?)(decimal)(default);
+            // These nullable numeric properties get 0, not null. After this call a null check no
+            // longer tells whether they were ever set.
+            this.TasaDto = 0;
+            this.DtoPp = 0;
+            this.TasaRetencion = 0;
             this.EsSoloEfectivo = false;
-            this.TipoDocProp = (int)(default);
+            this.TipoDocProp = 0;
             // Unlike most flags, this one defaults to "S". HayQueMostrarDatosBancarios,
             // SiRetencionPorBase and SiAlbaranear also start as "S", and the rest start as "N".
             this.HayQueFacturarIvaIncluido = true;
-            this.DiaPago1 = (int?)(int)(default);
-            this.DiaPago2 = (int?)(int)(default);
-            this.DiaPago3 = (int?)(int)(default);
-            this.MesVacaciones = (int?)(int)(default);
-            this.CumpleDia = (int?)(int)(default);
-            this.CumpleMes = (int?)(int)(default);
-            this.CumpleAnho = (int?)(int)(default);
+            this.DiaPago1 = 0;
+            this.DiaPago2 = 0;
+            this.DiaPago3 = 0;
+            this.MesVacaciones = 0;
+            this.CumpleDia = 0;
+            this.CumpleMes = 0;
+            this.CumpleAnho = 0;
             this.TipoFacturacion = "N";
             this.TipoCliente = "H";
             // Tarifa starts at 1 while IdTarifa further down starts at 0. The two are set
             // independently.
-            this.Tarifa = (int?)1;
+            this.Tarifa = 1;
             this.CodigoBanco = "";
             this.CodigoSucursal = "";
             this.NumeroCuenta = "";
@@ -1720,12 +1720,12 @@ namespace Veltavik.Weldaza.Dominio.Models.Entities
             this.Titulo = "";
             this.NombreAdministrador = "";
             this.DniAdministrador = "";
-            this.Riesgo = (decimal?)(decimal)(default);
-            this.ImporteMaximo = (decimal?)(decimal)(default);
-            this.Credito = (decimal?)(decimal)(default);
-            this.ImporteMinimoOperacion = (decimal)0;
+            this.Riesgo = 0;
+            this.ImporteMaximo = 0;
+            this.Credito = 0;
+            this.ImporteMinimoOperacion = 0;
             this.NumProveedor = "";
-            this.CopiasFactura = (int?)(int)(default);
+            this.CopiasFactura = 0;
             this.CuentaContable = "";
             this.CuentaContableRetencion = "";
             this.EstaEnDesuso = false;
@@ -1747,62 +1747,62 @@ namespace Veltavik.Weldaza.Dominio.Models.Entities
             // The date properties receive the fixed date 1899-12-30 instead of null, so they are
             // non-null after initialisation. Code that checks HasValue will see a value, and must
             // compare against this date instead.
-            this.FechaDeExclusionDesde = (DateTime?)(new DateTime(1899, 12, 30));
-            this.FechaDeExclusionHasta = (DateTime?)(new DateTime(1899, 12, 30));
-            this.FechaExpedicion = (DateTime?)(new DateTime(1899, 12, 30));
-            this.FechaBaja = (DateTime?)(new DateTime(1899, 12, 30));
-            this.HoraEntrada = (DateTime?)(new DateTime(1899, 12, 30));
-            this.HoraSalida = (DateTime?)(new DateTime(1899, 12, 30));
+            this.FechaDeExclusionDesde = new DateTime(1899, 12, 30);
+            this.FechaDeExclusionHasta = new DateTime(1899, 12, 30);
+            this.FechaExpedicion = new DateTime(1899, 12, 30);
+            this.FechaBaja = new DateTime(1899, 12, 30);
+            this.HoraEntrada = new DateTime(1899, 12, 30);
+            this.HoraSalida = new DateTime(1899, 12, 30);
             // IdAgente, IdFormaPago, IdModoPago, IdTiempoA and IdPaisNacimiento default to 1. Most
             // other Id properties default to 0.
-            this.IdAgente = (int)1;
-            this.IdZona = (int?)(int)(default);
-            this.IdActividad = (int?)(int)(default);
-            this.IdGrupo = (int?)(int)(default);
-            this.IdFormaPago = (int)1;
-            this.IdModoPago = (int?)1;
-            this.IdTarifa = (int)0;
-            this.IdBonoFidelidad = (int)0;
-            this.IdEmpresa = (int)0;
-            this.IdTarjetaFidelidad = (int)0;
-            this.IdLocalTarjetaFidelidad = (int)0;
-            this.IdTiempoA = (int)(1);
-            this.IdPaisNacimiento = (int)(1);
-            this.IdCuentaBanco = (int)(0);
-            this.IdLocalCuentaBanco = (int)(0);
-            this.IdClientePadre = (int)(0);
-            this.IdLocalClientePadre = (int)(0);
-            this.IdClienteFacturacion = (int)(0);
-            this.IdLocalClienteFacturacion = (int)(0);
+            this.IdAgente = 1;
+            this.IdZona = 0;
+            this.IdActividad = 0;
+            this.IdGrupo = 0;
+            this.IdFormaPago = 1;
+            this.IdModoPago = 1;
+            this.IdTarifa = 0;
+            this.IdBonoFidelidad = 0;
+            this.IdEmpresa = 0;
+            this.IdTarjetaFidelidad = 0;
+            this.IdLocalTarjetaFidelidad = 0;
+            this.IdTiempoA = 1;
+            this.IdPaisNacimiento = 1;
+            this.IdCuentaBanco = 0;
+            this.IdLocalCuentaBanco = 0;
+            this.IdClientePadre = 0;
+            this.IdLocalClientePadre = 0;
+            this.IdClienteFacturacion = 0;
+            this.IdLocalClienteFacturacion = 0;
             this.ColegioOrigen = "";
-            this.IdSituacionProfesional = (int)(0);
+            this.IdSituacionProfesional = 0;
             this.Universidad = "";
-            this.IdEjercicioProfesional = (int)(0);
+            this.IdEjercicioProfesional = 0;
             this.CentroTrabajo = "";
             this.Servicio = "";
             this.Especialidad = "";
             this.TituloObtenido = "";
             this.IdentificadorWeb = "";
             this.EsPosibleCliente = false;
-            this.Numero = (int)0;
+            this.Numero = 0;
             this.Texto1 = "";
             // Fecha1 and Fecha2 are not nullable. They get the same fixed date, where they would
             // otherwise hold DateTime.MinValue.
             this.Fecha1 = new DateTime(1899, 12, 30);
-            this.IdTipoCliente = (int)0;
-            this.IdLocalTipoCliente = (int)0;
-            this.TipoCantidadMinima = (int)(0);
+            this.IdTipoCliente = 0;
+            this.IdLocalTipoCliente = 0;
+            this.TipoCantidadMinima = 0;
             this.Texto2 = "";
             this.Fecha2 = new DateTime(1899, 12, 30);
-            this.TipoGeneral = (short)(0);
+            this.TipoGeneral = 0;
             this.EsInterno = false;
             // This property is stored as "N" text but has no bool companion, so it is assigned as
             // a string.
             this.HistoricoSalidasDireccion = "N";
-            this.IdTipoMotivoDescarte = (int)0;
-            this.IdLocalTipoMotivoDescarte = (int)0;
+            this.IdTipoMotivoDescarte = 0;
+            this.IdLocalTipoMotivoDescarte = 0;
             this.EstaBloqueado = false;
-            this.TasaPrecio = (decimal)0;
+            this.TasaPrecio = 0;
             this.OficinaContableFe = "";
             this.OrganoGestorFe = "";
             this.UnidadTramitadoraFe = "";
@@ -1816,10 +1816,10 @@ namespace Veltavik.Weldaza.Dominio.Models.Entities
             this.MensajeExento = 0;
             this.CodigoEntidadRiesgo = "";
             this.CodigoRopo = "";
-            this.FechaCaducidadRopo = (DateTime?)(new DateTime(1899, 12, 30));
+            this.FechaCaducidadRopo = new DateTime(1899, 12, 30);
             this.NombrePersona = "";
             this.TipoPersona = 1;
-            this.IdArticuloDtosGrupo = (int)(0);
+            this.IdArticuloDtosGrupo = 0;
             this.SiAlbaranear = true;
             this.EsAlumno = false;
             this.Apellido1 = "";

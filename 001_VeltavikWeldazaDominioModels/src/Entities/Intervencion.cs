@@ -1001,17 +1001,17 @@ namespace Veltavik.Weldaza.Dominio.Models.Entities
         {
             if (HayQueAplicarCostes && HorasAplicadas >= 0 && MinutosAplicados >= 0)
             {
-                decimal decImporteFinalHora;
+                decimal horasDecimales;
 
 
                 if (MinutosAplicados > 0)
-                    decImporteFinalHora = Convert.ToDecimal(MinutosAplicados) / 60;
+                    horasDecimales = Convert.ToDecimal(MinutosAplicados) / 60;
                 else
-                    decImporteFinalHora = 0;
+                    horasDecimales = 0;
 
-                decImporteFinalHora += HorasAplicadas;
+                horasDecimales += HorasAplicadas;
 
-                CosteAplicadoEmpleado = Math.Round(decImporteFinalHora * Tecnico.CosteHoraNormal.Value, 2);
+                CosteAplicadoEmpleado = Math.Round(horasDecimales * Tecnico.CosteHoraNormal.Value, 2);
             }
             else
                 CosteAplicadoEmpleado = 0;
@@ -1075,15 +1075,15 @@ namespace Veltavik.Weldaza.Dominio.Models.Entities
         {
             if (HayQueAplicarCostes && HorasReales >= 0 && MinutosReales >= 0)
             {
-                decimal decImporteFinalHora = 0;
+                decimal horasDecimales = 0;
 
                 if (MinutosReales > 0)
-                    decImporteFinalHora = Convert.ToDecimal(MinutosReales) / 60;
+                    horasDecimales = Convert.ToDecimal(MinutosReales) / 60;
 
-                decImporteFinalHora += HorasReales;
+                horasDecimales += HorasReales;
 
 
-                CosteEmpleado = Math.Round(decImporteFinalHora * Tecnico.CosteHoraNormal.Value, 2);
+                CosteEmpleado = Math.Round(horasDecimales * Tecnico.CosteHoraNormal.Value, 2);
             }
             else
                 CosteEmpleado = 0;
@@ -1253,8 +1253,7 @@ namespace Veltavik.Weldaza.Dominio.Models.Entities
         {
             HoraSalida = hora;
 
-            var horaMinima = hora;
-            horaMinima = horaMinima.AddMinutes(IntModo.MinutosMinimo);
+            var horaMinima = hora.AddMinutes(IntModo.MinutosMinimo);
 
             // All time comparisons use only the minutes since midnight, so the date part is
             // ignored. For example, a return of 00:10 counts as earlier than a departure of 23:50.
@@ -1288,8 +1287,7 @@ namespace Veltavik.Weldaza.Dominio.Models.Entities
         {
             HoraRegreso = hora;
 
-            var horaMaxima = hora;
-            horaMaxima = horaMaxima.AddMinutes(-IntModo.MinutosMinimo);
+            var horaMaxima = hora.AddMinutes(-IntModo.MinutosMinimo);
 
             if (HoraSalida == null || (HoraSalida.Value.Hour * 60 + HoraSalida.Value.Minute) > (horaMaxima.Hour * 60 + horaMaxima.Minute))
             {

@@ -870,7 +870,6 @@ namespace Veltavik.Weldaza.Dominio.Models.Entities
         /// </summary>
         public void IniciarPropiedades()
         {
-            int uno = 1;
             Linea = 0;
             SubTotal = 0;
             Concepto = "";
@@ -879,7 +878,7 @@ namespace Veltavik.Weldaza.Dominio.Models.Entities
             // ordered minus served from the start.
             Cantidad = 1;
             CantidadServida = 0;
-            CantidadPendiente = uno;
+            CantidadPendiente = 1;
             CantidadEmbalaje = 1;
             Dias = 1;
             PesoBruto = 0;

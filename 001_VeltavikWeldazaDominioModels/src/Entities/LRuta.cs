@@ -18,7 +18,7 @@ namespace Veltavik.Weldaza.Dominio.Models.Entities
         DateTime _fechaDevolucion;
         int _idRuta;
         int _idLocalRuta;
-        int _direccion;
+        int _idDireccion;
         int _idLocalDireccion;
         int _idDocumento;
         int _idLocalDocumento;
@@ -98,16 +98,15 @@ namespace Veltavik.Weldaza.Dominio.Models.Entities
         }
 
         /// <summary>
-        /// The property name differs from its backing field (_direccion). Callers bind to
-        /// IdDireccion, and that is the name the notification carries.
+        /// Callers bind to IdDireccion, and that is the name the notification carries.
         /// </summary>
         public int IdDireccion
         {
-            get { return _direccion; }
+            get { return _idDireccion; }
             set
             {
-                if (Equals(value, _direccion)) return;
-                _direccion = value;
+                if (Equals(value, _idDireccion)) return;
+                _idDireccion = value;
                 NotifyPropertyChanged();
             }
         }

@@ -66,7 +66,7 @@ namespace Veltavik.Weldaza.Dominio.Models.Mapping
             this.Property(t => t.IdModificador).HasColumnName("HAC_IDMODIFICADOR");
          
 
-            // Itgnoro las propiedades que no mapeaas de trackableEitys
+            // Ignoro las propiedades no mapeadas de TrackableEntities
             this.Ignore(t => t.TrackingState);
             // These TrackableEntities change-tracking members have no columns, and mapping them
             // would make EF expect columns that the table does not have.

@@ -68,7 +68,7 @@ namespace Veltavik.Weldaza.Dominio.Models.Mapping
             this.Property(t => t.IdModificador).HasColumnName("HAR_IDMODIFICADOR");
          
 
-            // Itgnoro las propiedades que no mapeaas de trackableEitys
+            // Ignoro las propiedades no mapeadas de TrackableEntities
             this.Ignore(t => t.TrackingState);
             this.Ignore(t => t.ModifiedProperties);
             this.Ignore(t => t.EntityIdentifier);

@@ -60,8 +60,7 @@ namespace Veltavik.Weldaza.Dominio.Servicios
         /// </summary>
         public decimal Importe(decimal cantidad, decimal precio, decimal tasaDto1, decimal tasaDto2, decimal tasaDto3)
         {
-            var importeBruto = decimal.Zero;
-            importeBruto = precio;
+            var importeBruto = precio;
             // Applying the discounts to the price or to the line total gives the same value before
             // rounding, since both are multiplications.
             if (_aplicarDtoAPrecio)

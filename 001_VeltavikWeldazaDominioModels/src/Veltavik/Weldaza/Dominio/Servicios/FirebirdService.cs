@@ -23,10 +23,10 @@ namespace Veltavik.Weldaza.Dominio.Servicios
                 prodcmd.ExecuteNonQuery();
                 // The output parameter must hold an int after execution, otherwise the cast
                 // throws.
-                var idCompra = (int)parametros[indiceParamSalida].Value;
+                var valorSalida = (int)parametros[indiceParamSalida].Value;
                 con.Close();
 
-                return idCompra;
+                return valorSalida;
             }
             catch (Exception e)
             {

@@ -12,7 +12,7 @@ namespace Veltavik.Weldaza.Dominio.Servicios
         {
             var dia = "";
             var mes = "";
-            var ano = "";
+            var anho = "";
 
             var fecha = valor.Replace("/", "-");
 
@@ -22,11 +22,11 @@ namespace Veltavik.Weldaza.Dominio.Servicios
                 {
                     // Without separators the text is ddmmyyyy or ddmmyy. For example, 150324
                     // becomes day 15, month 03, and year 2024 in the 2000s.
-                    ano = fecha.Substring(4, 4);
+                    anho = fecha.Substring(4, 4);
                 }
                 else if (fecha.Length == 6)
                 {
-                    ano = DateTime.Now.Year.ToString().Substring(0, 2) + fecha.Substring(4, 2);
+                    anho = DateTime.Now.Year.ToString().Substring(0, 2) + fecha.Substring(4, 2);
                 }
 
                 if (fecha.Length > 2)
@@ -38,18 +38,18 @@ namespace Veltavik.Weldaza.Dominio.Servicios
             }
             else
             {
-                var aFecha = fecha.Split('-');
-                if (aFecha.Length > 2)
+                var partesFecha = fecha.Split('-');
+                if (partesFecha.Length > 2)
                 {
-                    ano = aFecha[2];
+                    anho = partesFecha[2];
                 }
-                if (aFecha.Length > 1)
+                if (partesFecha.Length > 1)
                 {
-                    mes = aFecha[1];
+                    mes = partesFecha[1];
                 }
-                if (aFecha.Length > 0)
+                if (partesFecha.Length > 0)
                 {
-                    dia = aFecha[0];
+                    dia = partesFecha[0];
                 }
             }
 
@@ -63,12 +63,12 @@ namespace Veltavik.Weldaza.Dominio.Servicios
             {
                 mes = DateTime.Now.Month.ToString();
             }
-            if (string.IsNullOrEmpty(ano) || !int.TryParse(ano, out _))
+            if (string.IsNullOrEmpty(anho) || !int.TryParse(anho, out _))
             {
-                ano = DateTime.Now.Year.ToString();
+                anho = DateTime.Now.Year.ToString();
             }
 
-            fechaDesde = new DateTime(Convert.ToInt32(ano), Convert.ToInt32(mes), Convert.ToInt32(dia));
+            fechaDesde = new DateTime(Convert.ToInt32(anho), Convert.ToInt32(mes), Convert.ToInt32(dia));
             fechaHasta = fechaDesde.AddDays(1);
         }
     }

@@ -47,16 +47,16 @@ namespace Veltavik.Weldaza.Dominio.Vistas
                 filtros = Busqueda(filtro.ValorBusqueda, ref numParams, ref lista);
             }
 
-            var filtro1 = GetFiltros(filtro, ref numParams, ref lista);
+            var filtrosMarcas = GetFiltros(filtro, ref numParams, ref lista);
            
             // The && is added only when both sides have text, so a missing side leaves no stray
             // operator.
-            if (filtros != "" && filtro1 != "")
+            if (filtros != "" && filtrosMarcas != "")
             {
                 filtros += " && ";
             }
 
-            filtros += filtro1;
+            filtros += filtrosMarcas;
             
 
             parametros = lista.ToArray();

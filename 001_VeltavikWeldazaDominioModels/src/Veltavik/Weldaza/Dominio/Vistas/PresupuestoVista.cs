@@ -64,36 +64,36 @@ namespace Veltavik.Weldaza.Dominio.Vistas
                 case '/':
                     if (valorBusquedaSinHead != "")
                     {
-                        DateTime fechaDesdeString; DateTime fechaHastaString;
+                        DateTime fechaDesde; DateTime fechaHasta;
 
                         // The upper-case step leaves '>' and '<' unchanged. At least one character
                         // follows '/' here, so index 1 exists.
                         if (valorBusqueda[1] == '>') // Condición de desde o mayor que (/>...)
                         {
                             valorBusquedaSinHead = valorBusquedaSinHead.Substring(1);
-                            FuncionesBusquedaRapida.Fechas(valorBusquedaSinHead, out fechaDesdeString, out fechaHastaString);
+                            FuncionesBusquedaRapida.Fechas(valorBusquedaSinHead, out fechaDesde, out fechaHasta);
 
-                            lista.Add(fechaDesdeString);
+                            lista.Add(fechaDesde);
                             where = "pre.Fecha >= @" + numParams;
                             numParams++;
                         } 
                         else if (valorBusqueda[1] == '<') // Condición de hasta o menor que (/<...)
                         {
                             valorBusquedaSinHead = valorBusquedaSinHead.Substring(1);
-                            FuncionesBusquedaRapida.Fechas(valorBusquedaSinHead, out fechaDesdeString, out fechaHastaString);
+                            FuncionesBusquedaRapida.Fechas(valorBusquedaSinHead, out fechaDesde, out fechaHasta);
 
                             // Only the start date from Fechas is used for "<". The comparison is
                             // <=, so anything later on that day is excluded.
-                            lista.Add(fechaDesdeString);
+                            lista.Add(fechaDesde);
                             where = "pre.Fecha <= @" + numParams;
                             numParams++;
                         }
                         else // Resto de condiciones
                         {
-                            FuncionesBusquedaRapida.Fechas(valorBusquedaSinHead, out fechaDesdeString, out fechaHastaString);
+                            FuncionesBusquedaRapida.Fechas(valorBusquedaSinHead, out fechaDesde, out fechaHasta);
 
-                            lista.Add(fechaDesdeString);
-                            lista.Add(fechaHastaString);
+                            lista.Add(fechaDesde);
+                            lista.Add(fechaHasta);
                             where = "pre.Fecha >= @" + numParams +
                                             " && pre.Fecha < @" + (numParams + 1);
 
@@ -281,9 +281,9 @@ namespace Veltavik.Weldaza.Dominio.Vistas
 
             // The quick search runs first and takes the low parameter indexes. The filters
             // continue from the counter it left.
-            var where2 = GetFiltros(filtro, ref numParams, ref lista);
-            if (where != "" && where2 != "") where += " && ";
-            where += where2;
+            var whereFiltros = GetFiltros(filtro, ref numParams, ref lista);
+            if (where != "" && whereFiltros != "") where += " && ";
+            where += whereFiltros;
 
 
             parametros = lista.ToArray();
