@@ -8,7 +8,7 @@ namespace Veltavik.Weldaza.Service.Application.Interfaces {
         /// The method names contain an accented character and must be spelled exactly that way by
         /// callers.
         /// </summary>
-        Task<bool> NuevoWebApì(WebApiDto webApiDto);
-        Task<WebApi> ModificarFechaWebApì(WebApiDto webApiDto);
+        Task<bool> NuevoWebApi(WebApiDto webApiDto);
+        Task<WebApi> ModificarFechaWebApi(WebApiDto webApiDto);
     }
 }

@@ -30,7 +30,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
             if (!lAlbaranCl.Articulo.EsDeStock)
                 return true;
             LExistenciaService servicioLExistencia = new LExistenciaService(_unitOfWork);
-            await servicioLExistencia.ActualizarStock(0, cantidad: cantidad, idArticulo: lAlbaranCl.IdArticulo,
+            await servicioLExistencia.ActualizarStock(TipoMovimientoExistencia.Disponible, cantidad: cantidad, idArticulo: lAlbaranCl.IdArticulo,
                 idLTallaje: lAlbaranCl.IdLTallaje, idColor: lAlbaranCl.IdColor, idTemporada: lAlbaranCl.IdTemporada,
                 idLote: 0, idLocalLote: 0, idEmbalaje: 0, idUbicacion: 0, idLocalUbicacion: 0, idLocalOrigen: idLocalOrigen,
                 idEmpleado: idEmpleado);
@@ -195,9 +195,9 @@ namespace Veltavik.Weldaza.Service.Application.Services
             if (lAlbaranCl.LineaComentario == "N" && (vendedor.TasaComision != (decimal)GR) && (tenerEnCuentaDtoEnComision || (!lAlbaranCl.TieneDto())))
             {
                 decimal importeComision = lAlbaranCl.ImporteAComisionar(comisionPorVentas);
-                LOCAL _local = await _unitOfWork.LocalRepository.GetLocal(lAlbaranCl.IdLocalOrigen);
+                LOCAL local = await _unitOfWork.LocalRepository.GetLocal(lAlbaranCl.IdLocalOrigen);
                 ArticuloService articuloService = new ArticuloService(_unitOfWork);
-                decimal tasaComisionArticulo = await articuloService.GetComision(lAlbaranCl.Articulo, _local.LOC_IDEMPRESA, lAlbaranCl.IdCliente, lAlbaranCl.IdLocalCliente, vendedor.Id, lAlbaranCl.TasaDto + lAlbaranCl.TasaDto2 + lAlbaranCl.TasaDto3);
+                decimal tasaComisionArticulo = await articuloService.GetComision(lAlbaranCl.Articulo, local.LOC_IDEMPRESA, lAlbaranCl.IdCliente, lAlbaranCl.IdLocalCliente, vendedor.Id, lAlbaranCl.TasaDto + lAlbaranCl.TasaDto2 + lAlbaranCl.TasaDto3);
                 lAlbaranCl.Comision = tasaComisionArticulo;
                 if(tasaComisionArticulo != decimal.MinusOne)
                 {

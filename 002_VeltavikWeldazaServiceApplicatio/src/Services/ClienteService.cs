@@ -39,11 +39,11 @@ namespace Veltavik.Weldaza.Service.Application.Services
             int idLocal = 0;
             if (empleado != null)
             {
-                var Local = await _unitOfWork.LocalRepository.GetLocal(empleado.IdLocalTrabajo);
-                if (Local != null)
+                var local = await _unitOfWork.LocalRepository.GetLocal(empleado.IdLocalTrabajo);
+                if (local != null)
                 {
-                    usarIdLocalPadreCliente = Local.EsFranquicia && Local.SoloClientesPropios;
-                    idLocal = Local.LOC_ID;
+                    usarIdLocalPadreCliente = local.EsFranquicia && local.SoloClientesPropios;
+                    idLocal = local.LOC_ID;
                 }
             }
 
@@ -128,10 +128,10 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 throw new ArgumentException("El Empleado no existe.");
             }
 
-            bool verTodosLosClientes = await _unitOfWork.GrupoPermisosRepository.TienePermiso(empleado.IdGrupo, 670);
+            bool soloClientesPropios = await _unitOfWork.GrupoPermisosRepository.TienePermiso(empleado.IdGrupo, 670);
 
             Expression<Func<Cliente, bool>> filtro;
-            if (verTodosLosClientes) filtro = c => c.EnDesuso == "N" && (c.IdAgente == idEmpleado || c.Direcciones.Any(d => d.IdAgente == 0 || d.IdAgente == idEmpleado));           
+            if (soloClientesPropios) filtro = c => c.EnDesuso == "N" && (c.IdAgente == idEmpleado || c.Direcciones.Any(d => d.IdAgente == 0 || d.IdAgente == idEmpleado));           
             else filtro = c => c.EnDesuso == "N";
 
             var clientes = await _unitOfWork.ClienteRepository.Busqueda(valorBusqueda, filtro);
@@ -285,10 +285,10 @@ namespace Veltavik.Weldaza.Service.Application.Services
             {
                 throw new ArgumentException("EAN Incorrecto.");
             }
-            int idCliente = Int32.Parse(ean.Substring(2, 7));
-            int idLocalCliente = Int32.Parse(ean.Substring(9, 3));
+            int idDireccion = Int32.Parse(ean.Substring(2, 7));
+            int idLocalDireccion = Int32.Parse(ean.Substring(9, 3));
 
-            return await GetClienteLimpieza(idCliente,idLocalCliente, idEmpleado);
+            return await GetClienteLimpieza(idDireccion,idLocalDireccion, idEmpleado);
         }
 
         public async Task<IEnumerable<ClienteLimpiezaDto>> GetClientesLimpieza(int idEmpleado)
@@ -296,10 +296,10 @@ namespace Veltavik.Weldaza.Service.Application.Services
             var intervencionService = new IntervencionService(_unitOfWork);
             IEnumerable<Intervencion> citas = await intervencionService.GetCitasLimpieza(idEmpleado, DateTime.Now);
 
-            List<ClienteLimpiezaDto> listaIdClientes = new List<ClienteLimpiezaDto>();
+            List<ClienteLimpiezaDto> listaClientes = new List<ClienteLimpiezaDto>();
             foreach (var itemCita in citas)
             {
-                if (!listaIdClientes.Exists(c => c.IdCliente == itemCita.IdCliente && c.IdLocalCliente == itemCita.IdLocalCliente && c.IdDireccion == itemCita.IdDireccion && c.IdLocalDireccion == itemCita.IdLocalDireccion))
+                if (!listaClientes.Exists(c => c.IdCliente == itemCita.IdCliente && c.IdLocalCliente == itemCita.IdLocalCliente && c.IdDireccion == itemCita.IdDireccion && c.IdLocalDireccion == itemCita.IdLocalDireccion))
                 {
                     ClienteLimpiezaDto c = new ClienteLimpiezaDto
                     {
@@ -310,11 +310,11 @@ namespace Veltavik.Weldaza.Service.Application.Services
                         IdLocalDireccion = itemCita.Direccion.IdLocal,
                         Direccion = itemCita.Direccion.Domicilio
                     };
-                    listaIdClientes.Add(c);
+                    listaClientes.Add(c);
                 }
             }
 
-            return listaIdClientes;
+            return listaClientes;
         }
 
         private async Task GetLetra(Cliente cliente)
@@ -615,32 +615,32 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 PorTipoIntervencion = new List<GraficaDto>(),
             };
 
-            var tiempo = await _unitOfWork.IntervencionRepository.GetIntervencionesByCliente(idCliente, idLocalCliente, DateTime.Now.Year, false);
-            decimal tiempoAplicado = tiempo.Sum(i => i.TiempoAplicado);
+            var intervencionesAnho = await _unitOfWork.IntervencionRepository.GetIntervencionesByCliente(idCliente, idLocalCliente, DateTime.Now.Year, false);
+            decimal tiempoAplicado = intervencionesAnho.Sum(i => i.TiempoAplicado);
             var tiempoAplicadoStr = Math.Truncate(tiempoAplicado).ToString();
             tiempoAplicadoStr += ":" + Math.Truncate((tiempoAplicado - Math.Truncate(tiempoAplicado)) * 60).ToString().PadLeft(2, '0');
             informacion.Estadisticas.TiempoAplicado = tiempoAplicadoStr;
 
-            var grApT = tiempo.GroupBy(i => i.IntTipo.Nombre).Select(gr => new { key = gr.Key, Count = gr.Count(), Tiempo = gr.Sum(i => i.TiempoAplicado) }).OrderBy(i => i.key).ToList();
-            foreach (var itemApT in grApT)
+            var gruposPorTipo = intervencionesAnho.GroupBy(i => i.IntTipo.Nombre).Select(gr => new { key = gr.Key, Count = gr.Count(), Tiempo = gr.Sum(i => i.TiempoAplicado) }).OrderBy(i => i.key).ToList();
+            foreach (var grupoTipo in gruposPorTipo)
             {
                 GraficaDto itemGrafica = new GraficaDto
                 {
-                    ValorX = itemApT.key,
-                    ValorY1 = itemApT.Count,
-                    ValorY2 = itemApT.Tiempo
+                    ValorX = grupoTipo.key,
+                    ValorY1 = grupoTipo.Count,
+                    ValorY2 = grupoTipo.Tiempo
                 };
                 informacion.Estadisticas.PorTipoIntervencion.Add(itemGrafica);
             }
 
-            var grApM = tiempo.GroupBy(i => i.IntModo.Nombre).Select(gr => new { key = gr.Key, Count = gr.Count(), Tiempo = gr.Sum(i => i.TiempoAplicado) }).OrderBy(i => i.key).ToList();
-            foreach (var itemApM in grApM)
+            var gruposPorModo = intervencionesAnho.GroupBy(i => i.IntModo.Nombre).Select(gr => new { key = gr.Key, Count = gr.Count(), Tiempo = gr.Sum(i => i.TiempoAplicado) }).OrderBy(i => i.key).ToList();
+            foreach (var grupoModo in gruposPorModo)
             {
                 GraficaDto itemGrafica = new GraficaDto
                 {
-                    ValorX = itemApM.key,
-                    ValorY1 = itemApM.Count,
-                    ValorY2 = itemApM.Tiempo
+                    ValorX = grupoModo.key,
+                    ValorY1 = grupoModo.Count,
+                    ValorY2 = grupoModo.Tiempo
                 };
                 informacion.Estadisticas.PorModoIntervencion.Add(itemGrafica);
             }

@@ -862,15 +862,15 @@ namespace Veltavik.Weldaza.Service.Application.Services
                         decimal descuentoArticulo = articulo.GetDescuento(cliente.Tarifa.Value);
                         if (descuento > decimal.Zero || descuentoArticulo > decimal.Zero)
                         {
-                            bool anularDtoCliente = true;
+                            bool aplicarDtoCliente = true;
                             if (articulo.IdMarca.HasValue)
                             {
                                 if (articulo.IdMarca.Value > 0)
                                 {
-                                    anularDtoCliente = _unitOfWork.MarcaRepository.GetMarca(articulo.IdMarca.Value, 1).Result.AnularDtoCliente == "N";
+                                    aplicarDtoCliente = _unitOfWork.MarcaRepository.GetMarca(articulo.IdMarca.Value, 1).Result.AnularDtoCliente == "N";
                                 }
                             }
-                            if (anularDtoCliente)
+                            if (aplicarDtoCliente)
                             {
                                 if (descuento > decimal.Zero)
                                 {

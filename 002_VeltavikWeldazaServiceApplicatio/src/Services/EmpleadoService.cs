@@ -246,8 +246,8 @@ namespace Veltavik.Weldaza.Service.Application.Services
 
             // EmpleadoPuedeFichar returns true when clocking in is allowed, so false means an
             // absence covers today's date.
-            bool esAusencia = await _unitOfWork.FichajeAusenciaRepository.EmpleadoPuedeFichar(id, DateTime.Now.Date);
-            if (!esAusencia)
+            bool puedeFichar = await _unitOfWork.FichajeAusenciaRepository.EmpleadoPuedeFichar(id, DateTime.Now.Date);
+            if (!puedeFichar)
             {
                 throw new ArgumentException("Empleado tiene ausencia para Hoy.");
             }

@@ -136,7 +136,6 @@ namespace Veltavik.Weldaza.Service.Application.Services
         /// </summary>
         public async Task<FICHAJE> Fichar(int idEmpleado, CoordenadasDto coordenadasDto)
         {
-            EmpleadoService empleadoService = new EmpleadoService(_unitOfWork);
             //1. Obtener el Empleado Actual
             Empleado empleadoActual = await _unitOfWork.EmpleadoRepository.GetEmpleado(idEmpleado);
             if (empleadoActual == null) throw new ArgumentException("El Empleado no existe.");
@@ -161,14 +160,14 @@ namespace Veltavik.Weldaza.Service.Application.Services
             DateTime horaReal = DateTime.Now;
             DateTime horaTeorica = GetHoraTeorica(ultimoFichaje, lHorario, horaReal);
             //5. Comprobar la diferencia
-            int gr = GetDiferenciaTiempo(horaReal, horaTeorica, horario.HOR_TIEMPOGRACIA, accionInt);
+            int minutosFueraGracia = GetDiferenciaTiempo(horaReal, horaTeorica, horario.HOR_TIEMPOGRACIA, accionInt);
 
             //7. Ausencia
             int idTipoAusencia = 0;
             int idLocalTipoAusencia = 0;
             // Any minutes beyond the grace period mark the entry with the default absence type. If
             // no default type exists, the ids stay 0.
-            if (gr > 0)
+            if (minutosFueraGracia > 0)
             {
                 // GETFALTADEFECTO
                 TIPOAUSENCIA tipoAusenciaFalta = await _unitOfWork.TipoAusenciaRepository.GetFaltaDefecto();

@@ -382,15 +382,15 @@ namespace Veltavik.Weldaza.Service.Application.Services
         /// </summary>
         public async Task<object> VistaEnDocumentos(TipoDocumentoInt tipoDocumento, int id, int idLocal)
         {
-            var config = await _unitOfWork.RegistroEmpresaRepository.GetRegistroEmpresa();
-            return await _unitOfWork.IntervencionRepository.VistaEnDocumentos(tipoDocumento, id, idLocal, config);
+            var registroEmpresa = await _unitOfWork.RegistroEmpresaRepository.GetRegistroEmpresa();
+            return await _unitOfWork.IntervencionRepository.VistaEnDocumentos(tipoDocumento, id, idLocal, registroEmpresa);
 
         }
 
         public async Task<object> VistaCitasEnDocumentos(TipoDocumentoInt tipoDocumento, int id, int idLocal)
         {
-            var config = await _unitOfWork.RegistroEmpresaRepository.GetRegistroEmpresa();
-            return await _unitOfWork.IntervencionRepository.VistaCitasEnDocumentos(tipoDocumento, id, idLocal, config);
+            var registroEmpresa = await _unitOfWork.RegistroEmpresaRepository.GetRegistroEmpresa();
+            return await _unitOfWork.IntervencionRepository.VistaCitasEnDocumentos(tipoDocumento, id, idLocal, registroEmpresa);
         }
 
         /// <summary>
@@ -457,18 +457,18 @@ namespace Veltavik.Weldaza.Service.Application.Services
 
             Decimal horasDelDia = 0;
             var intervenciones = await _unitOfWork.IntervencionRepository.GetIntervencionesEmpleadoDia(fichajeSimple.IdEmpleado, fichajeSimple.Fecha);
-            int tiempoEnha = 0;
-            int tiempoEnmin = 0;
+            int totalHoras = 0;
+            int totalMinutos = 0;
 
             foreach (var jornada in intervenciones)
             {
-                tiempoEnha += jornada.HorasReales;
-                tiempoEnmin += jornada.MinutosReales;
+                totalHoras += jornada.HorasReales;
+                totalMinutos += jornada.MinutosReales;
             }
             // Sums the day's recorded time for the employee. Minutes are converted with floating
             // division, so 7 h plus 90 min gives 7 + 1.5 = 8.5 hours. That total picks the band
             // the new hours start in.
-            horasDelDia = tiempoEnha + Convert.ToDecimal(tiempoEnmin / 60d);
+            horasDelDia = totalHoras + Convert.ToDecimal(totalMinutos / 60d);
 
             // Fixed limits are used: below 8 hours the entry is band 0, from 8 to 12 it is band 1,
             // and at 12 or more it is band 3. A single request can be split across bands.

@@ -106,20 +106,20 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 // exported.
                 var grupos = await contexto.Marcas
                     .Join(contexto.WebsApi.Where(wea => wea.IdPaginaWeb == idPaginaWeb && wea.Maestro == 4),
-                    mar => mar.Id, wea => wea.IdWeldaza, (mtCon, wea) => new
+                    mar => mar.Id, wea => wea.IdWeldaza, (marca, wea) => new
                     {
-                        IdWeldaza = mtCon.Id,
+                        IdWeldaza = marca.Id,
                         IdPrestashop = wea.IdPrestashop,
-                        Nombre = mtCon.Nombre,
-                        DescripcionWeb = mtCon.DescripcionWeb,
-                        FechaModificacion = mtCon.FechaModificacion
+                        Nombre = marca.Nombre,
+                        DescripcionWeb = marca.DescripcionWeb,
+                        FechaModificacion = marca.FechaModificacion
                     })
-                    .GroupBy(mtCon => mtCon)
+                    .GroupBy(fila => fila)
                     .ToListAsync();
 
                 // The groups are already in memory, so this lazy projection stays valid after the
                 // context is disposed.
-                var motivoGroup = grupos.Select(item =>
+                var listaMarcas = grupos.Select(item =>
                     new MarcaIntPrestashopDto
                     {
                         IdWeldaza = item.Key.IdWeldaza,
@@ -129,7 +129,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
                         Fecha = item.Key.FechaModificacion
                     });
 
-                return motivoGroup;
+                return listaMarcas;
             }
 
         }

@@ -61,15 +61,15 @@ namespace Veltavik.Weldaza.Service.Application.Services
             PedidoTeleventaDto pedidoDto = new PedidoTeleventaDto();
 
             // Se obtiene el Presupuesto más reciente
-            var IEpresupuestos = presupuestos as IList<Presupuesto> ?? presupuestos.ToList();
+            var listaPresupuestos = presupuestos as IList<Presupuesto> ?? presupuestos.ToList();
             // When nothing matches, an empty DTO is returned rather than null. Its Id stays at its
             // default value and ListaLineasPedido stays unset.
-            if (IEpresupuestos.Any())
+            if (listaPresupuestos.Any())
             {
                 // Only the newest quote by Fecha is returned, even if the filters match several.
                 // The header from the search is used just for its key; the full quote with its
                 // lines is loaded again below.
-                var presupuesto = IEpresupuestos.OrderByDescending(p => p.Fecha).FirstOrDefault();
+                var presupuesto = listaPresupuestos.OrderByDescending(p => p.Fecha).FirstOrDefault();
 
                 var presupuestoTotal = await _unitOfWork.PresupuestoRepository.GetPresupuesto(presupuesto.Id,
                     presupuesto.IdLocal);
@@ -175,13 +175,13 @@ namespace Veltavik.Weldaza.Service.Application.Services
             PedidoTeleventaDto pedidoDto = new PedidoTeleventaDto();
 
             // Se obtiene el Presupuesto más reciente
-            var IEpresupuestos = presupuestos as IList<Presupuesto> ?? presupuestos.ToList();
-            if (IEpresupuestos.Any())
+            var listaPresupuestos = presupuestos as IList<Presupuesto> ?? presupuestos.ToList();
+            if (listaPresupuestos.Any())
             {
                 // Only the newest pending quote by Fecha is used. It is reloaded by key so that
                 // its lines and totals come from GetPresupuesto rather than from the search
                 // result.
-                var presupuesto = IEpresupuestos.OrderByDescending(p => p.Fecha).FirstOrDefault();
+                var presupuesto = listaPresupuestos.OrderByDescending(p => p.Fecha).FirstOrDefault();
 
                 var presupuestoTotal = await _unitOfWork.PresupuestoRepository.GetPresupuesto(presupuesto.Id,
                     presupuesto.IdLocal);
@@ -271,14 +271,14 @@ namespace Veltavik.Weldaza.Service.Application.Services
         private async Task GetLetra(Presupuesto presupuesto, string serie)
         {
             var letraService = new LetraService(_unitOfWork);
-            var ltrActual = await letraService.GetLetraClienteOrDefecto(serie, presupuesto.IdLocalOrigen);
-            if (ltrActual == null)
+            var letra = await letraService.GetLetraClienteOrDefecto(serie, presupuesto.IdLocalOrigen);
+            if (letra == null)
             {
                 presupuesto.IdLetra = 1; // Letra por defecto
             }
             else
             {
-                presupuesto.IdLetra = ltrActual.Id;
+                presupuesto.IdLetra = letra.Id;
             }
         }
 
@@ -289,14 +289,14 @@ namespace Veltavik.Weldaza.Service.Application.Services
         private async Task GetLetra(Presupuesto presupuesto, int idLetra)
         {
             var letraService = new LetraService(_unitOfWork);
-            var ltrActual = await letraService.GetLetraClienteOrDefecto(idLetra, presupuesto.IdLocalOrigen);
-            if (ltrActual == null)
+            var letra = await letraService.GetLetraClienteOrDefecto(idLetra, presupuesto.IdLocalOrigen);
+            if (letra == null)
             {
                 presupuesto.IdLetra = 1; // Letra por defecto
             }
             else
             {
-                presupuesto.IdLetra = ltrActual.Id;
+                presupuesto.IdLetra = letra.Id;
             }
         }
 
@@ -454,20 +454,20 @@ namespace Veltavik.Weldaza.Service.Application.Services
             {
                 filtro.Pendientes = TipoCheck.N.ToString();
             }
-            var re = await _unitOfWork.RegistroEmpresaRepository.GetRegistroEmpresa();
-            return await _unitOfWork.PresupuestoRepository.Vista(filtro, re);
+            var registroEmpresa = await _unitOfWork.RegistroEmpresaRepository.GetRegistroEmpresa();
+            return await _unitOfWork.PresupuestoRepository.Vista(filtro, registroEmpresa);
         }
 
         public async Task<object> VistaLineas(int id, int idLocal)
         {
-            var re = await _unitOfWork.RegistroEmpresaRepository.GetRegistroEmpresa();
-            return await _unitOfWork.PresupuestoRepository.VistaLineas(id, idLocal, re);
+            var registroEmpresa = await _unitOfWork.RegistroEmpresaRepository.GetRegistroEmpresa();
+            return await _unitOfWork.PresupuestoRepository.VistaLineas(id, idLocal, registroEmpresa);
         }
 
         public async Task<object> VistaDocs(int id, int idLocal)
         {
-            var re = await _unitOfWork.RegistroEmpresaRepository.GetRegistroEmpresa();
-            return await _unitOfWork.PresupuestoRepository.VistaDocs(id, idLocal, re);
+            var registroEmpresa = await _unitOfWork.RegistroEmpresaRepository.GetRegistroEmpresa();
+            return await _unitOfWork.PresupuestoRepository.VistaDocs(id, idLocal, registroEmpresa);
         }
 
         public async Task<Presupuesto> CrearPresupuestoPrestashop(PedidoPrestashopDto pedido)

@@ -222,8 +222,8 @@ namespace Veltavik.Weldaza.Service.Application.Services
             lruta.TrackingState = TrackingState.Modified;
             _unitOfWork.LRutaRepository.Update(lruta);
             // This is the OLE Automation zero date, used here as an empty value for FechaEntrega.
-            var fechaInicio = new DateTime(1899, 12, 30);
-            documento.FechaEntrega = fechaInicio;
+            var fechaVacia = new DateTime(1899, 12, 30);
+            documento.FechaEntrega = fechaVacia;
             documento.TrackingState = TrackingState.Modified;
             _unitOfWork.AlbaranClRepository.Update(documento);
 

@@ -23,34 +23,34 @@ namespace Veltavik.Weldaza.Service.Application.Services
         /// </summary>
         public async Task<IEnumerable<TipoBaseDto>> GetTallajePrestashop()
         {
-            IEnumerable<Tallaje> TaAux = await _unitOfWork.TallajeRepository.GetTallajes();
-            IList<TipoBaseDto> TaResult = new List<TipoBaseDto>();
+            IEnumerable<Tallaje> tallajes = await _unitOfWork.TallajeRepository.GetTallajes();
+            IList<TipoBaseDto> listaTallajesDto = new List<TipoBaseDto>();
 
-            foreach(Tallaje t in TaAux)
+            foreach(Tallaje t in tallajes)
             {
-                TipoBaseDto ta = new TipoBaseDto
+                TipoBaseDto tallajeDto = new TipoBaseDto
                 {
                     Id = t.Id,
                     Nombre = t.Nombre,
                     Orden = 0,
                     IdLocal = 1
                 };
-                TaResult.Add(ta);
+                listaTallajesDto.Add(tallajeDto);
             }
-            return TaResult;
+            return listaTallajesDto;
         }
         /// <summary>
         /// Returns the size sync rows for one web page, collapsed so equal rows appear once.
         /// </summary>
         public async Task<IEnumerable<TallajeIntPrestashopDto>> GetTallajeIntPrestashop(int idPaginaWeb)
         {
-            var TaAux = await _unitOfWork.TallajeRepository.GetTallajeIntPrestashop(idPaginaWeb);
-            IList<TallajeIntPrestashopDto> TaResult = new List<TallajeIntPrestashopDto>();
+            var tallajes = await _unitOfWork.TallajeRepository.GetTallajeIntPrestashop(idPaginaWeb);
+            IList<TallajeIntPrestashopDto> listaTallajesDto = new List<TallajeIntPrestashopDto>();
             
             // GroupBy on the element itself keeps one entry per distinct row; rows count as equal
             // only as far as their own equality rules say, so by reference unless the type
             // overrides Equals.
-            TaResult = TaAux.GroupBy(x => x).Select(
+            listaTallajesDto = tallajes.GroupBy(x => x).Select(
                 item => new TallajeIntPrestashopDto()
                 {
                     IdPrestashop = item.Key.IdPrestashop,
@@ -60,7 +60,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
                     Fecha = item.Key.Fecha,
                 }).ToList();
 
-            return TaResult;
+            return listaTallajesDto;
         }
     }
 }

@@ -24,12 +24,12 @@ namespace Veltavik.Weldaza.Service.Application.Services
         /// </summary>
         public async Task<IEnumerable<TipoArticuloIntPrestashopDto>> GetTiposArticuloIntPrestashop()
         {
-            var piDB = await GetTiposArticuloWebApi();
-            IList<TipoArticuloIntPrestashopDto> TiEdResult = new List<TipoArticuloIntPrestashopDto>();
+            var tiposWebApi = await GetTiposArticuloWebApi();
+            IList<TipoArticuloIntPrestashopDto> listaTiposArticulo = new List<TipoArticuloIntPrestashopDto>();
 
             // The description is always empty here; one output row per source row, with no
             // grouping or filtering.
-            TiEdResult = piDB.Select(
+            listaTiposArticulo = tiposWebApi.Select(
                 item => new TipoArticuloIntPrestashopDto()
                 {
                     IdWeldaza = item.IdWeldaza,
@@ -39,7 +39,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
                     Fecha=item.FechaModificacion,
                 }).ToList();
 
-            return TiEdResult;
+            return listaTiposArticulo;
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
         /// Queues one new sync record built from the DTO and reports true without saving; the
         /// caller must commit the unit of work.
         /// </summary>
-        public async Task<bool> NuevoWebApì(WebApiDto webApiDto)
+        public async Task<bool> NuevoWebApi(WebApiDto webApiDto)
         {
             WebApi webApi = new WebApi
             {
@@ -45,7 +45,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
         /// Finds the sync record by page, master, both ids, article, size and colour, and stores
         /// the new date on it.
         /// </summary>
-        public async Task<WebApi> ModificarFechaWebApì(WebApiDto webApiDto)
+        public async Task<WebApi> ModificarFechaWebApi(WebApiDto webApiDto)
         {
             WebApi webApi = await _unitOfWork.WebApiRepository.GetWebApi(
                 webApiDto.IdPaginaWeb,
