@@ -43,8 +43,7 @@ namespace Veltavik.Weldaza.Dominio.Vistas
                 case '%':
                     break;
                 case '.':
-                    // A lone "." adds no condition. Without this check, Convert.ToInt32("") would
-                    // throw a FormatException.
+                    // A lone "." adds no condition.
                     if (valorReal != "")
                     {
                         // Text that is not an integer, such as ".12A", matches no customer. The
