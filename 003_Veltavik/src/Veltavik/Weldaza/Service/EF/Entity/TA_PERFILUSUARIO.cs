@@ -49,10 +49,9 @@ namespace Veltavik.Weldaza.Service.EF.Entity
         /// There are no comments for TA_USUARIO in the schema.
         /// </summary>
         [DataMember]
-        public virtual TA_USUARIO TA_USUARIO
+        public virtual System.Collections.Generic.ICollection<TA_USUARIO> TA_USUARIO
         {
-            // The model declares many users per profile, so this single reference does not cover
-            // every user of the profile.
+            // The users whose USU_IDPERFILUSUARIO names this profile; one profile may serve many users.
             get;
             set;
         }

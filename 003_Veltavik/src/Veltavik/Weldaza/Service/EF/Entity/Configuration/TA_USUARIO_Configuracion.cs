@@ -19,6 +19,7 @@ namespace Veltavik.Weldaza.Service.EF.Entity.Configuration
         {
             this.ToTable("TA_USUARIO", schema);
             this.HasKey(t => t.USU_ID);
+            this.HasOptional(t => t.TA_PERFILUSUARIO).WithMany(t => t.TA_USUARIO).HasForeignKey(t => t.USU_IDPERFILUSUARIO);
         }
     }
 }
