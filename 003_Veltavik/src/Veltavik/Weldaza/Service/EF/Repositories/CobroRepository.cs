@@ -196,7 +196,9 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
 
             // Parameter values bind by name to @COB_IDCLIENTE and @COB_IDLOCALCLIENTE in the SQL
             // text, so renaming either side breaks the query.
-            var cobros = await _context.Database.SqlQuery<object>(cobrosPendientes.Sql, parametros).ToListAsync();
+            var consulta = RepositoryHelper.GetComando(_context, cobrosPendientes.Sql);
+            consulta.Parameters.AddRange(parametros);
+            var cobros = (await cobrosPendientes.DatosAsync(consulta)).ListaResultados;
             return new
             {
                 columnas = columnasCobrosPendientes,
