@@ -34,13 +34,11 @@ namespace Veltavik.Weldaza.Service.Application.Helpers
             // permission group differs from the last one loaded.
             if (_configuracion == null || idGrupoPermisos != _idGrupoPermisos)
             {
-                // The group id is stored before the load, so if the load throws, a later call with
-                // the same group skips reloading.
-                _idGrupoPermisos = idGrupoPermisos;
                 var EmpleadoService = new EmpleadoService(unitOfWork);
                 // Blocks on the async call; a failure surfaces here as an AggregateException and
-                // leaves the previous group id stored.
+                // leaves the previous group id stored, so a later call with this group reloads.
                 _configuracion = EmpleadoService.GetConfiguracion(idGrupoPermisos).Result;
+                _idGrupoPermisos = idGrupoPermisos;
             }
         }
     }
