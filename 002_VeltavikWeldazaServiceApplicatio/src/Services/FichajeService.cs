@@ -82,7 +82,9 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 }
                 else
                 {
-                    if (horaReal.Hour < lHorario.LHO_HORASALIDANOCHE.Hour || (horaReal.Hour == lHorario.LHO_HORASALIDANOCHE.Hour && horaReal.Minute <= lHorario.LHO_HORASALIDANOCHE.Minute))
+                    // A night exit earlier in the day than its entry is the next day's, so that
+                    // shift covers every time after the afternoon exit.
+                    if (lHorario.LHO_HORASALIDANOCHE.TimeOfDay < lHorario.LHO_HORAENTRADANOCHE.TimeOfDay || horaReal.Hour < lHorario.LHO_HORASALIDANOCHE.Hour || (horaReal.Hour == lHorario.LHO_HORASALIDANOCHE.Hour && horaReal.Minute <= lHorario.LHO_HORASALIDANOCHE.Minute))
                     {
                         return lHorario.LHO_HORAENTRADANOCHE;
                     }
