@@ -238,7 +238,8 @@ namespace Veltavik.Weldaza.Service.Application.Services
                                                IdDocumento = albaran.Id,
                                                IdLocalDocumento = albaran.IdLocal,
                                                IdLinea = lineaAlbaran.Id,
-                                               IdLocalLinea = lineaAlbaran.IdLocal
+                                               IdLocalLinea = lineaAlbaran.IdLocal,
+                                               Articulo = lineaAlbaran.Articulo
                                            }).ToList().AsQueryable();
                         // The break sits inside the using block; leaving the case through it still
                         // disposes the context first.
@@ -261,7 +262,8 @@ namespace Veltavik.Weldaza.Service.Application.Services
                                                IdDocumento = reserva.Id,
                                                IdLocalDocumento = reserva.IdLocal,
                                                IdLinea = lineaReserva.Id,
-                                               IdLocalLinea = lineaReserva.IdLocal
+                                               IdLocalLinea = lineaReserva.IdLocal,
+                                               Articulo = lineaReserva.Articulo
                                            }).ToList().AsQueryable();
                         break;
                     }
@@ -282,7 +284,8 @@ namespace Veltavik.Weldaza.Service.Application.Services
                                                IdDocumento = ordenFab.Id,
                                                IdLocalDocumento = ordenFab.IdLocal,
                                                IdLinea = lineaOrdenFab.Id,
-                                               IdLocalLinea = lineaOrdenFab.IdLocal
+                                               IdLocalLinea = lineaOrdenFab.IdLocal,
+                                               Articulo = lineaOrdenFab.Articulo
                                            }).ToList().AsQueryable();
                         break;
                     }
@@ -306,7 +309,8 @@ namespace Veltavik.Weldaza.Service.Application.Services
                                                IdDocumento = traspaso.Id,
                                                IdLocalDocumento = traspaso.IdLocal,
                                                IdLinea = lineaTraspaso.Id,
-                                               IdLocalLinea = lineaTraspaso.IdLocal
+                                               IdLocalLinea = lineaTraspaso.IdLocal,
+                                               Articulo = lineaTraspaso.Articulo
                                            }).ToList().AsQueryable();
                         break;
                     }
