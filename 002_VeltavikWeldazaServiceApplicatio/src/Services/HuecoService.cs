@@ -265,12 +265,12 @@ namespace Veltavik.Weldaza.Service.Application.Services
             var huecosEntrada = await _unitOfWork.HuecoRepository.GetHuecos();
             var tiposHueco = await _unitOfWork.TipoHuecoRepository.GetTiposHueco();
 
-            // Finds the first slot type whose Tipo matches the code passed in. idLocalOrigen is
-            // not used, so a slot from any store can be returned. If no type or slot matches, the
-            // result is null.
-            var tipoHueco = tiposHueco.FirstOrDefault(t => t.Tipo == tipoFabricacion);
+            // Takes every slot type whose Tipo matches the code passed in, since several stores
+            // may each have one, and returns the first slot of the store idLocalOrigen with one of
+            // them. If no type or slot matches, the result is null.
+            var tiposFabricacion = tiposHueco.Where(t => t.Tipo == tipoFabricacion);
            
-            return huecosEntrada.FirstOrDefault(h => tipoHueco != null && h.IdTipoHueco == tipoHueco.Id && h.IdLocalTipoHueco == tipoHueco.IdLocal);
+            return huecosEntrada.FirstOrDefault(h => h.IdLocalOrigen == idLocalOrigen && tiposFabricacion.Any(t => h.IdTipoHueco == t.Id && h.IdLocalTipoHueco == t.IdLocal));
           
         }
     }
