@@ -76,9 +76,11 @@ namespace Veltavik.Weldaza.Dominio.Models.Mapping
             this.HasOptional(t => t.Cita)
                 .WithMany(t => t.EventosAgenda)
                 .HasForeignKey(t => new { t.IdDocumento, t.IdLocalDocumento });
-            // Cita and Reparacion share the same foreign key columns, so one
-            // IdDocumento/IdLocalDocumento pair feeds both relationships; both are optional, so
-            // the pair may be empty.
+            // Cita and Reparacion share the same foreign key columns, and EF cannot make either
+            // relationship depend on TipoDocumento: an event is linked to an appointment and to a
+            // repair that have the same Id/IdLocal pair alike, so TipoDocumento must be checked
+            // before Cita, Reparacion or EventosAgenda is used. Both are optional, so the pair may
+            // be empty.
             this.HasOptional(t => t.Reparacion)
                 .WithMany(t => t.EventosAgenda)
                 .HasForeignKey(t => new { t.IdDocumento, t.IdLocalDocumento });
