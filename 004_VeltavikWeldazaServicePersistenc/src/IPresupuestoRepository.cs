@@ -27,7 +27,7 @@ namespace Veltavik.Weldaza.Service.Persistence.Repositories
         /// <summary>
         /// Returns an untyped view that depends on the company record passed in.
         /// </summary>
-        Task<object> Vista(PresupuestoFiltro filtro, RegistroEmpresa registroEmpresa);
+        Task<object> Vista(PresupuestoFiltro filtro, int idEmpleado, RegistroEmpresa registroEmpresa);
         Task<object> VistaLineas(int id, int idLocal, RegistroEmpresa registroEmpresa);
         Task<object> VistaDocs(int id, int idLocal, RegistroEmpresa registroEmpresa);
         /// <summary>

@@ -446,7 +446,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
             return presupuesto;
         }
 
-        public async Task<object> Vista(PresupuestoFiltro filtro)
+        public async Task<object> Vista(PresupuestoFiltro filtro, int idEmpleado)
         {
             // An empty Pendientes value is set to N before the query, so the repository never gets
             // null. This changes the caller's filter object.
@@ -455,7 +455,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
                 filtro.Pendientes = TipoCheck.N.ToString();
             }
             var registroEmpresa = await _unitOfWork.RegistroEmpresaRepository.GetRegistroEmpresa();
-            return await _unitOfWork.PresupuestoRepository.Vista(filtro, registroEmpresa);
+            return await _unitOfWork.PresupuestoRepository.Vista(filtro, idEmpleado, registroEmpresa);
         }
 
         public async Task<object> VistaLineas(int id, int idLocal)

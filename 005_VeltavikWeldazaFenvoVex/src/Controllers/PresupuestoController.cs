@@ -39,7 +39,7 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
 					if (!GetIdentityEsCentral())
 						filtro.IdDireccionEnvio = GetIdentityIdDireccionEnvio();
 				}
-				var result = await presupuestoService.Vista(filtro);
+				var result = await presupuestoService.Vista(filtro, GetIdentityName());
 				return Ok(result);
 			}
 			catch (Exception Ex)

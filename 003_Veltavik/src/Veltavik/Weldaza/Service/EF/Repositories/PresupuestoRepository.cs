@@ -168,7 +168,7 @@ namespace Veltavik.Weldaza.Service.EF.Repositories
             return list;
         }
 
-        public async Task<object> Vista(PresupuestoFiltro filtro, RegistroEmpresa registroEmpresa)
+        public async Task<object> Vista(PresupuestoFiltro filtro, int idEmpleado, RegistroEmpresa registroEmpresa)
         {
             VistaDto vista;
             List<ColumnaDto> columnas;
@@ -188,7 +188,7 @@ inner join VP_SERIE_DOC v0 on v0.ID = t.SERIE_NUMERO
 left outer join CLIENTES c on c.ID = t.ID_CLIENTE and c.ID_LOCAL = t.ID_LOCAL_CLIENTE
 left outer join DIRECCIONES DIR_ENVIO on DIR_ENVIO.ID = t.ID_DIR_ENVIO and DIR_ENVIO.ID_LOCAL = t.ID_LOCAL_DIR_ENVIO
 left outer join VP_VENDEDOR v1 on v1.ID = t.ID_VENDEDOR
-WHERE 1 = 1 and t.ID_LOCAL in (select Id from ACL_UTIL_LOCAL where ID_USUARIO = 1)";
+WHERE 1 = 1 and t.ID_LOCAL in (select Id from ACL_UTIL_LOCAL where ID_USUARIO = @idEmpleado)";
                                     // Restricts the list to quotes flagged as automatically
                                     // pending.
                                     if (filtro.Pendientes == TipoCheck.TcSi.ToString()) query += @" AND t.PENDIENTE_AUTO = 1";
@@ -196,6 +196,7 @@ WHERE 1 = 1 and t.ID_LOCAL in (select Id from ACL_UTIL_LOCAL where ID_USUARIO = 
                                     // newest first.
                                     query += @" ORDER BY t.FECHA DESC, t.ID DESC";
             var consulta = RepositoryHelper.GetComando(_context, query);
+            consulta.AddParameter("idEmpleado", idEmpleado);
 
             object result;
             // Vertical mode returns the rows as a CSV string. Other modes return the row data.
