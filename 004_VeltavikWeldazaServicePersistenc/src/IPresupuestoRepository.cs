@@ -28,7 +28,7 @@ namespace Veltavik.Weldaza.Service.Persistence.Repositories
         /// Returns an untyped view that depends on the company record passed in.
         /// </summary>
         Task<object> Vista(PresupuestoFiltro filtro, int idEmpleado, RegistroEmpresa registroEmpresa);
-        Task<object> VistaLineas(int id, int idLocal, RegistroEmpresa registroEmpresa);
+        Task<object> VistaLineas(int id, int idLocal, int idEmpleado, RegistroEmpresa registroEmpresa);
         Task<object> VistaDocs(int id, int idLocal, RegistroEmpresa registroEmpresa);
         /// <summary>
         /// Gets the date of the client's last document for a delivery address. It returns null when

@@ -14,8 +14,8 @@ namespace Veltavik.Weldaza.Service.Application.Interfaces {
         /// </summary>
         Task<EntidadDocBase> CrearDocumentoSalida(DocumentoSalidaCrearDto documento, int idEmpleado, bool esClientePedido= false);
         Task<object> GetDocumentoDto(string tipo, int id, int idLocal, int idEmpleado);
-        Task<object> GetDocumentoLineas(string tipo, int id, int idLocal);
-        Task<object> GetDocumentoVistaPrevia(string tipo, int id, int idLocal);
+        Task<object> GetDocumentoLineas(string tipo, int id, int idLocal, int idEmpleado);
+        Task<object> GetDocumentoVistaPrevia(string tipo, int id, int idLocal, int idEmpleado);
         Task<EntidadDocBase> AddLinea(DocumentoAddLineaDto documentoAddArticulo, int idEmpleado, bool esClientePedido = false);
         Task<EntidadDocBase> AddLineas(DocumentoAddLineasDto documentoAddArticulos, int idEmpleado, bool esClientePedido = false);
         Task<EntidadDocBase> BorrarLinea(DocumentoLineaDto documentoDelArticulo, int idEmpleado, bool esClientePedido = false);

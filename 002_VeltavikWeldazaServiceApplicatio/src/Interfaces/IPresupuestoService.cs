@@ -22,7 +22,7 @@ namespace Veltavik.Weldaza.Service.Application.Interfaces {
         /// <summary>
         /// The vista calls return untyped results.
         /// </summary>
-        Task<object> VistaLineas(int id, int idLocal);
+        Task<object> VistaLineas(int id, int idLocal, int idEmpleado);
         Task<object> VistaDocs(int id, int idLocal);
     }
 }

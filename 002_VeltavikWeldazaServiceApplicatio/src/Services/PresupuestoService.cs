@@ -458,10 +458,10 @@ namespace Veltavik.Weldaza.Service.Application.Services
             return await _unitOfWork.PresupuestoRepository.Vista(filtro, idEmpleado, registroEmpresa);
         }
 
-        public async Task<object> VistaLineas(int id, int idLocal)
+        public async Task<object> VistaLineas(int id, int idLocal, int idEmpleado)
         {
             var registroEmpresa = await _unitOfWork.RegistroEmpresaRepository.GetRegistroEmpresa();
-            return await _unitOfWork.PresupuestoRepository.VistaLineas(id, idLocal, registroEmpresa);
+            return await _unitOfWork.PresupuestoRepository.VistaLineas(id, idLocal, idEmpleado, registroEmpresa);
         }
 
         public async Task<object> VistaDocs(int id, int idLocal)

@@ -87,7 +87,7 @@ namespace Veltavik.Weldaza.FenvoVex.Controllers
 
             try
             {
-                var documento = await documentoServicio.GetDocumentoVistaPrevia(tipo, id, idLocal);
+                var documento = await documentoServicio.GetDocumentoVistaPrevia(tipo, id, idLocal, Convert.ToInt32(User.Identity.Name));
 
                 return Ok(documento);
             }

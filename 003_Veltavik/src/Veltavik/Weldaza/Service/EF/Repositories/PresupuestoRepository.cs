@@ -208,7 +208,7 @@ WHERE 1 = 1 and t.ID_LOCAL in (select Id from ACL_UTIL_LOCAL where ID_USUARIO = 
             return result;
         }
 
-        public async Task<object> VistaLineas(int id, int idLocal, RegistroEmpresa registroEmpresa)
+        public async Task<object> VistaLineas(int id, int idLocal, int idEmpleado, RegistroEmpresa registroEmpresa)
         {
             VistaDto vista;
             List<ColumnaDto> columnas;
@@ -222,11 +222,12 @@ WHERE 1 = 1 and t.ID_LOCAL in (select Id from ACL_UTIL_LOCAL where ID_USUARIO = 
             var query = @"SELECT t.ID || "+"'|'"+ @" || t.ID_LOCAL as ID,l.ORDEN, l.ID_ARTICULO, l.CODIGO_ARTICULO, l.DESCRIPCION, l.CANTIDAD, l.PRECIO, l.PORC_DESCUENTO, l.TOTAL, l.ID_IVA_TASA, l.IVA_TASA
 FROM LIN_PRESUPUESTO l
 inner join PRESUPUESTOS t on l.ID_CABECERA = t.ID AND l.ID_LOCAL_CABECERA = t.ID_LOCAL
-WHERE 1 = 1 and t.ID_LOCAL in (select Id from ACL_UTIL_LOCAL where ID_USUARIO = 1) and t.ID = @id and t.ID_LOCAL = @idLocal
+WHERE 1 = 1 and t.ID_LOCAL in (select Id from ACL_UTIL_LOCAL where ID_USUARIO = @idEmpleado) and t.ID = @id and t.ID_LOCAL = @idLocal
 ORDER BY l.NUMERO";
             var consulta = RepositoryHelper.GetComando(_context, query);
             consulta.AddParameter("id", id);
             consulta.AddParameter("idLocal", idLocal);
+            consulta.AddParameter("idEmpleado", idEmpleado);
 
             var result = await vista.DatosAsync(consulta);
             return result;
