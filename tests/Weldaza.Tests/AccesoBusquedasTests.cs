@@ -21,8 +21,8 @@ namespace Weldaza.Tests
             // Employee, with the database alias given explicitly: an employee-only route answers.
             var empleado = site.TokenDe("ADMIN", "admin", ("uid", "WeldazaTest"));
             Assert.Contains(1, Ids(site.Get("Empleado/ByLocal/1", empleado)));
-            // Client by DNI (non-word characters and case ignored, no password): the token names customer 1.
-            var dni = site.TokenDe("12345678-z", "", ("client", "true"));
+            // Client by DNI (non-word characters and case ignored) with its web password: the token names customer 1.
+            var dni = site.TokenDe("12345678-z", "cliente", ("client", "true"));
             Assert.Equal("Ana Ruiz Gómez", (string)site.Get("Cliente/Ticket/Informacion", dni)["ClienteDatos"]["Nombre"]);
             // Web-order client: the profile is built from the token (customer 1, its web address 1, default address).
             var pedido = site.TokenDe("cliente@demo.es", "cliente", ("pedido", "true"));
@@ -45,6 +45,7 @@ namespace Weldaza.Tests
             Rechazo("Usuario o password incorrecto", ("username", "ADMIN"), ("password", "otra"));
             Rechazo("Usuario o password incorrecto", ("username", "BAJA"), ("password", "baja"));   // inactive employee
             Rechazo("Identificación incorrecta", ("username", "99999999X"), ("client", "true"));
+            Rechazo("Identificación incorrecta", ("username", "12345678Z"), ("password", "otra"), ("client", "true"));
             Rechazo("Identificación incorrecta", ("username", "cliente@demo.es"), ("password", "otra"), ("pedido", "true"));
             // An alias that names no database gives no token.
             var r = site.Http.PostAsync("token", new FormUrlEncodedContent(new[] {
@@ -60,7 +61,7 @@ namespace Weldaza.Tests
         public void Autorizacion_SinTokenYRolCliente()
         {
             Assert.Equal(HttpStatusCode.Unauthorized, site.Http.GetAsync("Zona/Busqueda?ValorBusqueda=%25").Result.StatusCode);
-            var dni = site.TokenDe("12345678Z", "", ("client", "true"));
+            var dni = site.TokenDe("12345678Z", "cliente", ("client", "true"));
             Assert.Equal(HttpStatusCode.Unauthorized, site.Send(HttpMethod.Get, "Empleado/1", null, dni).Item1);
         }
 

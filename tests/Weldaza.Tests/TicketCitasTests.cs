@@ -19,7 +19,10 @@ namespace Weldaza.Tests
         readonly Site site;
         public TicketCitasTests(Site site) { this.site = site; }
 
-        string Cliente(string dni, bool total = true) => site.TokenDe(dni, "", ("client", "true"), ("total", total ? "true" : "false"));
+        string Cliente(string dni, bool total = true) =>
+            site.TokenDe(dni, Passwords[dni], ("client", "true"), ("total", total ? "true" : "false"));
+        static readonly System.Collections.Generic.Dictionary<string, string> Passwords =
+            new System.Collections.Generic.Dictionary<string, string> { ["12345678Z"] = "cliente", ["11111111H"] = "norte", ["22222222J"] = "sur" };
 
         static void Rechazo(string mensaje, (HttpStatusCode, string) r)
         {
@@ -59,7 +62,9 @@ namespace Weldaza.Tests
             var factura = info["Facturas"]["ListaResultados"].Single();
             Assert.Equal("A-3000", (string)factura["Codigo"]);
             Assert.Equal(21m, (decimal)factura["Cuota"]);   // total 121 - base 100
-            Assert.Single(info["CobrosPendientes"]["cobros"]);   // only the collection with an amount pending
+            // Only the collection with an amount pending, with its column values: id, branch, ..., pending, amount.
+            var cobro = info["CobrosPendientes"]["cobros"].Single();
+            Assert.Equal((3000, 1, 60.5m, 121m), ((int)cobro[0], (int)cobro[1], (decimal)cobro[6], (decimal)cobro[7]));
             Assert.Contains("Pantalla rota", (string)info["Reparaciones"].Single()["Descripcion"]);
             Assert.Equal(1, (int)info["Estadisticas"]["NumReparacionesPtes"]);
             // Without "total" in the token, invoices and collections are not shown.

@@ -120,7 +120,7 @@ namespace Veltavik.Weldaza.FenvoVex.Security
             {
                 var clienteRepository = new ClienteRepository(contexto);
                 var cliente = await clienteRepository.GetClienteByDni(context.UserName);
-                if (cliente == null)
+                if (cliente == null || cliente.PasswordWeb != context.Password)
                 {
                     context.SetError("Identificación incorrecta");
                     return;
