@@ -193,6 +193,8 @@ INSERT INTO "ARTICULO" ("ART_ID", "ART_CODARTICULO", "ART_DESCRIPCION", "ART_DES
     "ART_IDSUBFAMILIA", "ART_IDMARCA", "ART_IDPROVEEDOR", "ART_IDIVA", "ART_IDIVACOMPRA", "ART_IDLOCAL")
 VALUES (4002, 'PRE4002', 'Kit de instalación', 'Kit de instalación completo', 200, 150, 90, '8400000040020', 'N', 'S',
     1, 1, 1, 1, 4000, 1, 1, 1);
+-- Article 1000 (no supplier) is sold in tens: a minimum quantity of 10.
+UPDATE "ARTICULO" SET "ART_CANTIDADMINIMA1" = 10 WHERE "ART_ID" = 1000;
 -- The comment article (code '0') that comment lines take (DocumentoService looks it up by that code).
 INSERT INTO "ARTICULO" ("ART_ID", "ART_CODARTICULO", "ART_DESCRIPCION", "ART_DESCRIPCIONVISUALIZACION", "ART_PVP",
     "ART_PRECIOCOMPRA", "ART_CODIGOEAN", "ART_ESTAENDESUSO", "ART_ESWEB", "ART_IDSECCION", "ART_IDFAMILIA",

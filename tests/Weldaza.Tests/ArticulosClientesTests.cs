@@ -146,6 +146,11 @@ namespace Weldaza.Tests
             Assert.Equal(new[] { 2000 }, Ids(site.Post("GetCliente", new { ValorBusqueda = "fontaneria" }, vendedor)));
             Assert.Equal(new[] { 2000 }, Ids(site.Get("Cliente/Direccion/Busqueda?ValorBusqueda=calle del pez", vendedor)));
             Assert.Equal(new[] { 2000, 2001 }, Ids(site.Get("Cliente/Direccion/Busqueda?ValorBusqueda=calle del pez")).OrderBy(i => i));
+            // Requests of both groups at once: each still gets its own group's permissions.
+            var tokens = new[] { site.TokenDe(), vendedor };
+            var vistos = System.Threading.Tasks.Task.WhenAll(Enumerable.Range(0, 40).Select(i => System.Threading.Tasks.Task.Run(() =>
+                Ids(site.Get("Cliente/Direccion/Busqueda?ValorBusqueda=calle del pez", tokens[i % 2])).Length))).Result;
+            Assert.Equal(Enumerable.Range(0, 40).Select(i => i % 2 == 0 ? 2 : 1), vistos);
         }
 
         [Fact]

@@ -108,6 +108,16 @@ namespace Weldaza.Tests
             Assert.Equal(new object[] { ("PRE4000", 0, 216m), ("PRE4001", 1, 144m), ("PRE4002", 2, 114m) }, Lineas(r["DocumentoDto"]));
             // 21 % of 216 + 114 and 10 % of 144.
             Importes(r["DocumentoDto"], 474m, 83.70m);
+            // An article with no supplier is priced too: 10 at 1, less the customer's 10 %.
+            r = AddLineas(doc, (1000, 3, 10));
+            Assert.Equal(("JUN001", 3, 9m), Lineas(r["DocumentoDto"]).Last());
+            // A customer with no price list: no list price, so the lines take the article's Pvp.
+            var sinTarifa = site.Post("Documento/Salida/Crear/", new
+            {
+                Tipo, Fecha = "2024-05-10T00:00:00", Observaciones = "", ObservacionesPrivadas = "", IdCliente = 3001,
+                IdLocalCliente = 1, IdDireccionEnvio = 3001, IdVendedor = 1, IdArticulo = 4000, Cantidad = 1, EsLineaComentario = false
+            });
+            Assert.Equal(new object[] { ("PRE4000", 0, 100m), ("PRE4001", 1, 100m) }, Lineas(AddLineas(sinTarifa, (4001, 1, 2))["DocumentoDto"]));
         }
 
         [Fact]
@@ -130,6 +140,9 @@ namespace Weldaza.Tests
             Assert.Equal(40m, (decimal)r["LineaActualDto"]["Precio"]);
             Assert.Equal(10m, (decimal)r["LineaActualDto"]["Descuento"]);
             Importes(r["DocumentoDto"], 72m, 7.20m);
+            // The minimum quantity checked is the new article's (article 1000: 10).
+            Assert.Equal((HttpStatusCode.BadRequest, "{\"Message\":\"El Cliente tiene cantidad mínima.\"}"),
+                site.Send(HttpMethod.Put, "Documento/ModificarLinea/", Mod(1000, 2, 0, 0)));
         }
 
         [Fact]

@@ -48,13 +48,13 @@ namespace Veltavik.Weldaza.Service.Application.Services
             throw new ArgumentException("El Tipo Documento no existe.");
         }
 
-        public async Task<Object> GetDocumentoLineas(string tipo, int id, int idLocal)
+        public async Task<Object> GetDocumentoLineas(string tipo, int id, int idLocal, int idEmpleado)
         {
             if (tipo == TipoDocumentoGeneral.Presupuesto.ToString())
             {
                 var presupuestoServicio = new PresupuestoService(_unitOfWork);
 
-                return await presupuestoServicio.VistaLineas(id, idLocal);
+                return await presupuestoServicio.VistaLineas(id, idLocal, idEmpleado);
             }
 
             throw new ArgumentException("El Tipo Documento no existe.");
@@ -71,7 +71,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
             return 0;
         }
 
-        public async Task<object> GetDocumentoVistaPrevia(string tipo, int id, int idLocal)
+        public async Task<object> GetDocumentoVistaPrevia(string tipo, int id, int idLocal, int idEmpleado)
         {
             if (tipo == TipoDocumentoGeneral.Presupuesto.ToString())
             {
@@ -80,7 +80,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
 
                 var vistaPrevia = new PresupuestoVistaPreviaDto()
                 {
-                    Lineas = await presupuestoServicio.VistaLineas(id, idLocal),
+                    Lineas = await presupuestoServicio.VistaLineas(id, idLocal, idEmpleado),
                     Documentos = await presupuestoServicio.VistaDocs(id, idLocal)
                 };
 
@@ -256,7 +256,7 @@ namespace Veltavik.Weldaza.Service.Application.Services
                     presupuesto.IdLocalOrigen, presupuesto.IdObra.Value, presupuesto.IdLocalObra.Value, presupuesto.Fecha.Value, ref descuento, ref tipoPrecioAplicado);
 
                     cantidad = CantidadMinima(articuloFinal, presupuesto.Cliente.TipoCantidadMinima);
-                    if (cantidad != documentoModArticulo.Cantidad && !PasaControlMinimos(linea.Articulo, presupuesto.Cliente.TipoCantidadMinima, documentoModArticulo.Cantidad, configuracion))
+                    if (cantidad != documentoModArticulo.Cantidad && !PasaControlMinimos(articuloFinal, presupuesto.Cliente.TipoCantidadMinima, documentoModArticulo.Cantidad, configuracion))
                     {
                         throw new ArgumentException("El Cliente tiene cantidad mínima.");
                     }
@@ -855,11 +855,11 @@ namespace Veltavik.Weldaza.Service.Application.Services
                     var dtoSrv = new DtosSeccionFamiliaService(_unitOfWork);
                     decimal tasaDtoSeccFam = 0;
                     if (!dtoSrv.ExisteDtoCliente(cliente.Id, cliente.IdLocal,
-                        articulo.IdSeccion, articulo.IdFamilia, articulo.IdSubfamilia, articulo.IdMarca.Value, articulo.IdProveedor.Value, articulo.Id,
+                        articulo.IdSeccion, articulo.IdFamilia, articulo.IdSubfamilia, articulo.IdMarca.GetValueOrDefault(), articulo.IdProveedor.GetValueOrDefault(), articulo.Id,
                         idLocalOrigen, ref tasaDto, ref tasaDtoSeccFam).Result)
                     {
                         decimal descuento = !cliente.TasaDto.HasValue ? 0 : cliente.TasaDto.Value;
-                        decimal descuentoArticulo = articulo.GetDescuento(cliente.Tarifa.Value);
+                        decimal descuentoArticulo = articulo.GetDescuento(cliente.Tarifa.GetValueOrDefault());
                         if (descuento > decimal.Zero || descuentoArticulo > decimal.Zero)
                         {
                             bool aplicarDtoCliente = true;
